@@ -26,11 +26,7 @@ using OpenPop.Mime.Decode;
 using OpenPop.Pop3;
 using OpenPop.Pop3.Exceptions;
 using Quartz;
-using SmartThreadPoolProject;
-using Url;
-using WikiRobot.Captcha;
 using WikiRobot.Helpers;
-using WikiRobot.Site;
 
 namespace WikiRobot
 {

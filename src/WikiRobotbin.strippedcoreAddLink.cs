@@ -11,7 +11,6 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.Instrumentation;
 
 #endregion
 
