@@ -65,7 +65,7 @@ namespace WikiRobot.StubServer
         // Handlers by host name, or by "/first-path-segment" for sites served on this machine's own address.
         static readonly Dictionary<string, Func<StubRequest, StubResponse>> handlers =
             new Dictionary<string, Func<StubRequest, StubResponse>>(StringComparer.OrdinalIgnoreCase);
-        static TcpListener listener;
+        static readonly List<TcpListener> listeners = new List<TcpListener>();
         public static int Port { get; private set; }
         public static string BaseURL { get { return "http://127.0.0.1:" + Port; } }
 
@@ -74,13 +74,21 @@ namespace WikiRobot.StubServer
             lock (handlers) handlers[hostOrPrefix] = handler;
         }
 
-        public static void Start(int port)
+        // The first port is the main one (80 for the hosts file; 0 picks a free one); services that
+        // name their own port in their URL (Spinnerchief's 9001) are given as further ports.
+        public static void Start(params int[] ports)
         {
-            if (listener != null) return;
+            if (listeners.Count > 0) return;
             Handlers.RegisterAll();
-            listener = new TcpListener(IPAddress.Loopback, port);
+            foreach (int port in ports) Listen(port);
+            Port = ((IPEndPoint)listeners[0].LocalEndpoint).Port;
+        }
+
+        static void Listen(int port)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
-            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listeners.Add(listener);
             new Thread(() =>
             {
                 while (true)
@@ -94,7 +102,7 @@ namespace WikiRobot.StubServer
 
         public static void Main(string[] args)
         {
-            Start(args.Length > 0 ? int.Parse(args[0]) : 80);
+            Start(args.Length > 0 ? Array.ConvertAll(args, int.Parse) : new[] { 80, 9001 });
             Console.WriteLine("Stand-in server listening on " + BaseURL);
             Thread.Sleep(Timeout.Infinite);
         }
