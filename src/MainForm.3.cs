@@ -8,7 +8,6 @@ using LicenseProvider = Manco.Licensing.LicenseProvider;
 
 namespace WikiRobot
 {
-    [System.ComponentModel.LicenseProviderAttribute(typeof(LicenseProvider))]
     public partial class MainForm : Office2007RibbonForm, ILicenseKeyProvider
     {
         public static readonly object _padlock = new object();
