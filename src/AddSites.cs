@@ -1,0 +1,11 @@
+using DevComponents.DotNetBar;
+
+namespace WikiRobot
+{
+    /// <summary>
+    /// Dialog for entering the sites of the selected project. (Completed by the sites work.)
+    /// </summary>
+    public partial class AddSites : Office2007Form
+    {
+    }
+}
