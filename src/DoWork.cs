@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 
 namespace WikiRobot
 {
@@ -8,7 +7,7 @@ namespace WikiRobot
     /// Progress window that registers on, posts to and confirms the e-mails of the current
     /// project's sites. (Completed by the registration/posting and e-mail work.)
     /// </summary>
-    public partial class DoWork : Office2007Form
+    public partial class DoWork : Form
     {
         public DoWork CenterForm(Form owner)
         {
