@@ -23,7 +23,7 @@ using NLog;
 
 namespace WikiRobot.Helpers
 {
-    public static class Tools
+    public static partial class Tools
     {
         /// <summary>The running main window; set by MainForm when it starts.</summary>
         public static MainForm mainForm;
