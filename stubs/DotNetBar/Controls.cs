@@ -133,7 +133,8 @@ namespace DevComponents.DotNetBar.Controls
     public class Slider : Control
     {
         private readonly Label label = new Label { Dock = DockStyle.Left, TextAlign = ContentAlignment.MiddleLeft };
-        private readonly TrackBar trackBar = new TrackBar { Dock = DockStyle.Fill, TickStyle = TickStyle.None, AutoSize = false };
+        // DotNetBar's slider goes from 0 to 100 unless told otherwise.
+        private readonly TrackBar trackBar = new TrackBar { Dock = DockStyle.Fill, TickStyle = TickStyle.None, AutoSize = false, Maximum = 100 };
 
         public Slider()
         {
@@ -153,6 +154,12 @@ namespace DevComponents.DotNetBar.Controls
         {
             get { return trackBar.Minimum; }
             set { trackBar.Minimum = value; }
+        }
+
+        public int Maximum
+        {
+            get { return trackBar.Maximum; }
+            set { trackBar.Maximum = value; }
         }
 
         public int Value

@@ -192,6 +192,17 @@ namespace DevComponents.DotNetBar
             }
         }
 
+        /// <summary>Puts the strip on the left edge, with the tabs one under the other.</summary>
+        public void SetLeft()
+        {
+            Strip.Dock = DockStyle.Left;
+            Strip.FlowDirection = FlowDirection.TopDown;
+            foreach (Button button in buttons.Values)
+            {
+                button.TextAlign = ContentAlignment.MiddleLeft;
+            }
+        }
+
         public BaseItem Selected
         {
             get { return selected; }

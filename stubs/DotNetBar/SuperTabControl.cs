@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace DevComponents.DotNetBar
 {
     /// <summary>Where the tab strip sits; the default (0) is the top edge.</summary>
-    public enum eTabStripAlignment { Right = 1 }
+    public enum eTabStripAlignment { Right = 1, Left = 2 }
     public enum eSuperTabStyle { WinMediaPlayer12 }
 
     /// <summary>Tab control: each SuperTabItem shows its SuperTabControlPanel.</summary>

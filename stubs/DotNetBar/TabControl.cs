@@ -42,6 +42,27 @@ namespace DevComponents.DotNetBar
             set { strip.SelectedIndex = value; }
         }
 
+        /// <summary>Left puts the tabs one under the other on the left edge; otherwise they are
+        /// on the top edge.</summary>
+        public eTabStripAlignment TabAlignment
+        {
+            get { return tabAlignment; }
+            set
+            {
+                tabAlignment = value;
+                if (value == eTabStripAlignment.Left)
+                {
+                    strip.SetLeft();
+                }
+                else
+                {
+                    strip.SetVertical(false);
+                }
+            }
+        }
+
+        private eTabStripAlignment tabAlignment;
+
         public event EventHandler<TabStripTabChangedEventArgs> SelectedTabChanged;
 
         public void BeginInit()
