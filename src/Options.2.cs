@@ -102,6 +102,8 @@ namespace WikiRobot
             stp.WaitForIdle();
             stp.Shutdown();
 
+            // The results were saved row by row: show them.
+            Tools.options.Invoke(new Action(refreshProxies));
             returnFromBackground();
         }
 
