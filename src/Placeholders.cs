@@ -1,0 +1,42 @@
+/*
+ * Build-only stand-ins for classes of other jobs that the main window calls while their own
+ * files are still out of the build (see WikiRobot.csproj). Each one goes when its job brings its
+ * files in. The two empty partial declarations do no harm next to the real classes.
+ */
+using System;
+using System.Windows.Forms;
+using Manco.Licensing;
+
+namespace WikiRobot
+{
+    /// <summary>Options job (issue 5): Options.cs and its parts.</summary>
+    public partial class Options : Form
+    {
+    }
+
+    /// <summary>Sites job (issue 6): SitesLogViewer.cs and its designer file (remove this one then).</summary>
+    public partial class SitesLogViewer : Form
+    {
+        public SitesLogViewer(Guid siteID, string siteURL, int index)
+        {
+            Text = siteURL;
+        }
+    }
+}
+
+namespace WikiRobot.ArticleScraping
+{
+    /// <summary>Content tools job (issue 10): the ArticleScraping folder.</summary>
+    public partial class ContentScraper : Form
+    {
+    }
+}
+
+namespace WikiRobot.Helpers
+{
+    public static partial class Tools
+    {
+        /// <summary>WikiBase job (issue 11) sets up the WikiBase (remove this one then).</summary>
+        public static WikiBase wikiBase = new WikiBase { license = new ProductLicense("WikiRobot.WikiBase") };
+    }
+}
