@@ -1,9 +1,11 @@
 /*
  * The entry point: opens the main window, which creates the database on first start and loads
- * the options and the projects.
+ * the options and the projects. The tests may use the program's internal classes.
  */
 using System;
 using System.Windows.Forms;
+
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("WikiRobot.Tests")]
 
 namespace WikiRobot
 {
