@@ -668,8 +668,9 @@ namespace WikiRobot
             this.mainWikiBasePanel.Controls.Add(this.wikiBaseInfoLabel);
             this.mainWikiBasePanel.Name = "mainWikiBasePanel";
             this.mainWikiBasePanel.TabItem = this.mainWikiBaseTab;
-            this.wikiBaseInfoLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.wikiBaseInfoLabel.Location = new System.Drawing.Point(6, 6);
             this.wikiBaseInfoLabel.Name = "wikiBaseInfoLabel";
+            this.wikiBaseInfoLabel.Size = new System.Drawing.Size(240, 80);
             this.wikiBaseInfoLabel.Text = "WikiBase is a database of wiki sites. Its sites are listed in the WikiBase tab on the right, from where they can be copied to a project.";
             // 
             // projectTabControl
