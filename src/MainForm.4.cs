@@ -36,7 +36,6 @@ namespace WikiRobot
         private bool loadingProjectSettings;
         /// <summary>The settings controls were edited since the project's settings were loaded or saved.</summary>
         private bool projectSettingsChanged;
-        private System.Windows.Forms.Timer statusTimer;
 
         public MainForm()
         {
@@ -135,15 +134,16 @@ namespace WikiRobot
         private void projects_SelectedIndexChanged(object sender, EventArgs e)
         {
             projects project = projects.SelectedObject as projects;
-            if (project == null || project.ProjectID == selectedProject)
-                return;
+            if (project != null && project.ProjectID != selectedProject)
+            {
+                if (projectSettingsChanged)
+                    postToStatusbar("The settings of the previous project were not saved.", 4000, 1);
 
-            if (projectSettingsChanged)
-                postToStatusbar("The settings of the previous project were not saved.", 4000, 1);
-
-            selectedProject = project.ProjectID;
-            loadProjectSettings(project);
-            refreshSites(true);
+                selectedProject = project.ProjectID;
+                loadProjectSettings(project);
+                refreshSites(true);
+            }
+            // The Filters tab needs a selected project.
             projectTabControl_SelectedTabChanged(projectTabControl, new TabStripTabChangedEventArgs());
         }
 

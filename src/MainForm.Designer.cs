@@ -73,6 +73,7 @@ namespace WikiRobot
         private System.Windows.Forms.ToolStripStatusLabel leftStatusLabel;
         private System.Windows.Forms.ToolStripProgressBar statusProgressBar;
         private System.Windows.Forms.ToolStripStatusLabel rightStatusLabel;
+        private System.Windows.Forms.Timer statusTimer;
         private System.Windows.Forms.ContextMenuStrip sitesContextMenu;
         private System.Windows.Forms.ToolStripMenuItem viewLogToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem copyURLToolStripMenuItem;
@@ -865,7 +866,6 @@ namespace WikiRobot
             // 
             // settings editor changes and the content panel's help labels (Part4 wires the rest)
             // 
-            this.accountUsername.MaxLength = 150;
             this.emailAddress.TextChanged += new System.EventHandler(this.projectSettings_Changed);
             this.emailPopServer.TextChanged += new System.EventHandler(this.projectSettings_Changed);
             this.emailPopPort.TextChanged += new System.EventHandler(this.projectSettings_Changed);
