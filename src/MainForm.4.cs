@@ -32,7 +32,7 @@ namespace WikiRobot
         public SynchronizationContext syncContext;
         private bool emailTestInProgress;
 
-        /// <summary>Set while a project's settings are put into the controls, so that is no edit.</summary>
+        /// <summary>Set while a project's settings are put into the controls, which is not an edit.</summary>
         private bool loadingProjectSettings;
         /// <summary>The settings controls were edited since the project's settings were loaded or saved.</summary>
         private bool projectSettingsChanged;
