@@ -20,7 +20,6 @@ namespace WikiRobot.Helpers
         /// </summary>
         public static Options options;
 
-        public static WikiBase wikiBase;
 
         /// <summary>
         /// The option that switches proxies on for each action code (index 1 to 9; the Options
