@@ -10,8 +10,8 @@ using NLog.Targets;
 namespace WikiRobot.Helpers
 {
     /// <summary>
-    /// The open Options window and the WikiBase add-on, the proxy choice of the HTTP clients
-    /// (FormPOST, GooglePageRank) from the Options window's proxy settings, and the log level.
+    /// The open Options window, the proxy choice of the HTTP clients (FormPOST, GooglePageRank)
+    /// from the Options window's proxy settings, and the log level.
     /// </summary>
     public static partial class Tools
     {
@@ -19,7 +19,6 @@ namespace WikiRobot.Helpers
         /// The Options window while it is open; its background workers reach it through here.
         /// </summary>
         public static Options options;
-
 
         /// <summary>
         /// The option that switches proxies on for each action code (index 1 to 9; the Options
