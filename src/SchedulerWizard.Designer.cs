@@ -32,7 +32,7 @@ namespace WikiRobot
             else {
                 this.emailConfirmationDelayPanel.Hide();
                 this.emailConfirmationDateTimePanel.Show();
-                if (this.postingCheckBox.Checked && !this.postingRepeat.Items.Contains(this.postingAfterRegistration)) {
+                if (this.postingCheckBox.Checked && this.accountRegistrationCheckBox.Checked && !this.postingRepeat.Items.Contains(this.postingAfterRegistration)) {
                     this.postingRepeat.Items.Add(this.postingAfterRegistration);
                     this.postingRepeat.Items.Add(this.postingAfterRegistrationDelayed);
                 }
@@ -62,7 +62,7 @@ namespace WikiRobot
                     this.postingDelayPanel.Hide();
                     this.postingDateTimePanel.Show();
                 }
-                if (this.emailConfirmationCheckBox.Checked && !this.emailConfirmationRepeat.Items.Contains(this.emailConfirmationAfterRegistration)) {
+                if (this.emailConfirmationCheckBox.Checked && this.accountRegistrationCheckBox.Checked && !this.emailConfirmationRepeat.Items.Contains(this.emailConfirmationAfterRegistration)) {
                     this.emailConfirmationRepeat.SelectedIndex = this.emailConfirmationRepeat.Items.Add(this.emailConfirmationAfterRegistration);
                     this.emailConfirmationRepeat.Items.Add(this.emailConfirmationAfterRegistrationDelayed);
                 }
