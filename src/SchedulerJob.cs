@@ -10,8 +10,10 @@
  * - starts the job that follows it (JobDataMap "executeAfterFinished", after
  *   "executeAfterFinishedDelay" minutes when that is set), whatever the result;
  * - refreshes the main window's scheduler list.
+ * A job whose project has been removed deletes itself instead.
  */
 using System;
+using System.Linq;
 using System.Threading;
 using NLog;
 using Quartz;
@@ -33,9 +35,19 @@ namespace WikiRobot
             {
                 try
                 {
-                    OptionsValues.currentProject = new Guid(key.Group);
-                    OptionsValues.populateProjectSettings();
-                    result = run(context.JobDetail.JobDataMap);
+                    Guid project = new Guid(key.Group);
+                    if (!projectExists(project))
+                    {
+                        // The project was removed: its jobs go too.
+                        context.Scheduler.DeleteJob(key);
+                        result = "Failed: the project no longer exists; the job was deleted.";
+                    }
+                    else
+                    {
+                        OptionsValues.currentProject = project;
+                        OptionsValues.populateProjectSettings();
+                        result = run(context.JobDetail.JobDataMap);
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -126,6 +138,14 @@ namespace WikiRobot
                 return null;
             }
             return (int)number;
+        }
+
+        private static bool projectExists(Guid project)
+        {
+            using (var db = new DatabaseEntities())
+            {
+                return db.projects.Any(p => p.ProjectID == project);
+            }
         }
 
         private static void addHistory(JobKey key, DateTime start, DateTime end, string result)
