@@ -44,6 +44,7 @@ namespace WikiRobot
             Tools.mainForm = this;
             db = new DatabaseEntities();
             OptionsValues.populateOptionsValues();
+            Scheduler.start();
             syncContext = SynchronizationContext.Current ?? new WindowsFormsSynchronizationContext();
             licenseState = ((ProductLicense)LicenseManager.Validate(typeof(MainForm), this)).State;
 
@@ -577,11 +578,6 @@ namespace WikiRobot
         private void rewriteTheBestSpinner_Click(object sender, EventArgs e) { }
 
         #endregion
-
-        /// <summary>The scheduler job (issue 9) fills this: it lists the scheduled jobs.</summary>
-        public void refreshScheduler(object args)
-        {
-        }
 
         /// <summary>The WikiBase job (issue 11) fills this: it lists the WikiBase sites.</summary>
         public void refreshWikiBase()

@@ -52,6 +52,15 @@ namespace WikiRobot
         private DevComponents.DotNetBar.TabControlPanel mainSchedulerPanel;
         private DevComponents.DotNetBar.TabControlPanel mainWikiBasePanel;
         public BrightIdeasSoftware.DataListView schedulerListView;
+        private BrightIdeasSoftware.OLVColumn schedulerProjectColumn;
+        private BrightIdeasSoftware.OLVColumn schedulerTaskColumn;
+        private BrightIdeasSoftware.OLVColumn schedulerScheduleColumn;
+        private BrightIdeasSoftware.OLVColumn schedulerNextRunColumn;
+        private BrightIdeasSoftware.OLVColumn schedulerLastRunColumn;
+        private DevComponents.DotNetBar.ButtonItem addJobButton;
+        private DevComponents.DotNetBar.ButtonItem editJobButton;
+        private DevComponents.DotNetBar.ButtonItem deleteJobButton;
+        private DevComponents.DotNetBar.ButtonItem viewJobLogButton;
         private DevComponents.DotNetBar.LabelX wikiBaseInfoLabel;
         private DevComponents.DotNetBar.TabItem settingsTab;
         private DevComponents.DotNetBar.TabItem wikiBaseTab;
@@ -243,6 +252,15 @@ namespace WikiRobot
             this.ProjectName = new BrightIdeasSoftware.OLVColumn();
             this.ProjectID = new BrightIdeasSoftware.OLVColumn();
             this.schedulerListView = new BrightIdeasSoftware.DataListView();
+            this.schedulerProjectColumn = new BrightIdeasSoftware.OLVColumn();
+            this.schedulerTaskColumn = new BrightIdeasSoftware.OLVColumn();
+            this.schedulerScheduleColumn = new BrightIdeasSoftware.OLVColumn();
+            this.schedulerNextRunColumn = new BrightIdeasSoftware.OLVColumn();
+            this.schedulerLastRunColumn = new BrightIdeasSoftware.OLVColumn();
+            this.addJobButton = new DevComponents.DotNetBar.ButtonItem();
+            this.editJobButton = new DevComponents.DotNetBar.ButtonItem();
+            this.deleteJobButton = new DevComponents.DotNetBar.ButtonItem();
+            this.viewJobLogButton = new DevComponents.DotNetBar.ButtonItem();
             this.wikiBaseInfoLabel = new DevComponents.DotNetBar.LabelX();
             this.projectTabControl = new DevComponents.DotNetBar.TabControl();
             this.sitesTab = new DevComponents.DotNetBar.TabItem();
@@ -573,9 +591,26 @@ namespace WikiRobot
             this.schedulerRibbonPanel.Controls.Add(this.schedulerBar);
             this.schedulerRibbonPanel.Name = "schedulerRibbonPanel";
             this.schedulerBar.Dock = System.Windows.Forms.DockStyle.Left;
+            this.schedulerBar.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.addJobButton,
+            this.editJobButton,
+            this.deleteJobButton,
+            this.viewJobLogButton});
             this.schedulerBar.Name = "schedulerBar";
-            this.schedulerBar.Size = new System.Drawing.Size(200, 80);
+            this.schedulerBar.Size = new System.Drawing.Size(320, 80);
             this.schedulerBar.Text = "Scheduler";
+            this.addJobButton.Name = "addJobButton";
+            this.addJobButton.Text = "Add Job";
+            this.addJobButton.Click += new System.EventHandler(this.addJobButton_Click);
+            this.editJobButton.Name = "editJobButton";
+            this.editJobButton.Text = "Edit Job";
+            this.editJobButton.Click += new System.EventHandler(this.editJobButton_Click);
+            this.deleteJobButton.Name = "deleteJobButton";
+            this.deleteJobButton.Text = "Delete Job";
+            this.deleteJobButton.Click += new System.EventHandler(this.deleteJobButton_Click);
+            this.viewJobLogButton.Name = "viewJobLogButton";
+            this.viewJobLogButton.Text = "View Log";
+            this.viewJobLogButton.Click += new System.EventHandler(this.viewJobLogButton_Click);
             this.wikiBaseRibbonPanel.Controls.Add(this.wikiBaseBar);
             this.wikiBaseRibbonPanel.Name = "wikiBaseRibbonPanel";
             this.wikiBaseBar.Dock = System.Windows.Forms.DockStyle.Left;
@@ -659,10 +694,38 @@ namespace WikiRobot
             this.mainSchedulerPanel.Controls.Add(this.schedulerListView);
             this.mainSchedulerPanel.Name = "mainSchedulerPanel";
             this.mainSchedulerPanel.TabItem = this.mainSchedulerTab;
+            this.schedulerListView.AllColumns.AddRange(new BrightIdeasSoftware.OLVColumn[] {
+            this.schedulerProjectColumn,
+            this.schedulerTaskColumn,
+            this.schedulerScheduleColumn,
+            this.schedulerNextRunColumn,
+            this.schedulerLastRunColumn});
+            this.schedulerListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.schedulerProjectColumn,
+            this.schedulerTaskColumn,
+            this.schedulerScheduleColumn,
+            this.schedulerNextRunColumn,
+            this.schedulerLastRunColumn});
             this.schedulerListView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.schedulerListView.FullRowSelect = true;
+            this.schedulerListView.MultiSelect = false;
             this.schedulerListView.Name = "schedulerListView";
             this.schedulerListView.TabIndex = 0;
+            this.schedulerProjectColumn.AspectName = "ProjectName";
+            this.schedulerProjectColumn.Text = "Project";
+            this.schedulerProjectColumn.Width = 100;
+            this.schedulerTaskColumn.AspectName = "Task";
+            this.schedulerTaskColumn.Text = "Task";
+            this.schedulerTaskColumn.Width = 100;
+            this.schedulerScheduleColumn.AspectName = "Schedule";
+            this.schedulerScheduleColumn.Text = "Schedule";
+            this.schedulerScheduleColumn.Width = 150;
+            this.schedulerNextRunColumn.AspectName = "NextFireTime";
+            this.schedulerNextRunColumn.Text = "Next Run";
+            this.schedulerNextRunColumn.Width = 120;
+            this.schedulerLastRunColumn.AspectName = "PreviousFireTime";
+            this.schedulerLastRunColumn.Text = "Last Run";
+            this.schedulerLastRunColumn.Width = 120;
             // 
             // mainWikiBasePanel
             // 
@@ -999,6 +1062,7 @@ namespace WikiRobot
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "WikiRobot";
             this.Shown += new System.EventHandler(this.MainForm_Shown);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainForm_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.projects)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.schedulerListView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sitesListView)).EndInit();
