@@ -10,10 +10,12 @@ namespace WikiRobot.StubServer
             RegisterServices();
             RegisterWikis();
             RegisterContent();
+            RegisterWikiBase();
         }
 
         static partial void RegisterServices();
         static partial void RegisterWikis();
         static partial void RegisterContent();
+        static partial void RegisterWikiBase();
     }
 }
