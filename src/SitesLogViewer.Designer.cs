@@ -96,9 +96,10 @@ namespace WikiRobot
       // 
       // logsImageList
       // 
-      this.logsImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("logsImageList.ImageStream")));
+      // The image is kept as a plain bitmap resource: Mono cannot serialize an ImageListStreamer.
+      this.logsImageList.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
       this.logsImageList.TransparentColor = System.Drawing.Color.Transparent;
-      this.logsImageList.Images.SetKeyName(0, "responseIcon");
+      this.logsImageList.Images.Add("responseIcon", ((System.Drawing.Image)(resources.GetObject("responseIcon"))));
       // 
       // siteURLLabel
       // 

@@ -9,6 +9,7 @@
 #region
 
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using WikiRobot.Helpers;
 
@@ -137,6 +138,23 @@ namespace WikiRobot
       siteGuid = item.SiteID;
       displayLog();
       toggleButtons();
+    }
+
+    /// <summary>
+    /// Shows the current site's log rows, oldest first, each with the text of its first response.
+    /// </summary>
+    private void displayLog()
+    {
+      var queryResult = from log in database.logs
+                        where log.SiteID == siteGuid
+                        orderby log.Time
+                        select new queryResult
+                        {
+                          Time = log.Time,
+                          MessageID = log.ConstantID,
+                          Response = log.responses.Select(r => r.Text).FirstOrDefault()
+                        };
+      logListView.DataSource = queryResult.ToList();
     }
 
     private void toggleButtons()
