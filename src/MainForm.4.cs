@@ -40,6 +40,7 @@ namespace WikiRobot
         public MainForm()
         {
             InitializeComponent();
+            createSitesListDelegates();
 
             Tools.mainForm = this;
             db = new DatabaseEntities();
@@ -162,7 +163,7 @@ namespace WikiRobot
 
             var query = (ObjectQuery<sites>)db.sites.Where(s => s.ProjectID == selectedProject);
             query.MergeOption = MergeOption.OverwriteChanges;
-            List<sites> list = query.OrderBy(s => s.URL).ToList();
+            List<sites> list = query.OrderBy(s => s.URL).ToList().Where(matchesSiteFilters).ToList();
             sitesListView.DataSource = list;
 
             foreach (OLVListItem item in sitesListView.Items)
@@ -583,9 +584,20 @@ namespace WikiRobot
         {
         }
 
-        /// <summary>The WikiBase job (issue 11) fills this: it lists the WikiBase sites.</summary>
+        /// <summary>Lists the sites of the wikiBase table.</summary>
         public void refreshWikiBase()
         {
+            List<WikiBaseResult> list = db.wikiBase.OrderBy(w => w.URL).Select(w => new WikiBaseResult
+            {
+                URL = w.URL,
+                Platform = w.Platform,
+                PageRank = w.PageRank,
+                DoFollow = w.DoFollow,
+                Captcha = w.Captcha
+            }).ToList();
+            wikiBaseListView.DataSource = list;
+            if (mainTabControl.SelectedTabIndex == 2)
+                rightStatusLabel.Text = list.Count + " WikiBase site(s)";
         }
     }
 }

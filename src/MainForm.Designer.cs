@@ -78,6 +78,27 @@ namespace WikiRobot
         private System.Windows.Forms.ToolStripMenuItem viewLogToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem copyURLToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openSelectedSitesInBrowserToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem copyToProjectToolStripMenuItem;
+        private DevComponents.DotNetBar.ButtonItem checkWikiBaseButton;
+        private DevComponents.DotNetBar.ButtonItem copyWikiBaseSitesButton;
+        private BrightIdeasSoftware.OLVColumn wikiBaseURLColumn;
+        private BrightIdeasSoftware.OLVColumn wikiBasePlatformColumn;
+        private BrightIdeasSoftware.OLVColumn wikiBasePageRankColumn;
+        private BrightIdeasSoftware.OLVColumn wikiBaseDoFollowColumn;
+        private BrightIdeasSoftware.OLVColumn wikiBaseCaptchaColumn;
+        private DevComponents.DotNetBar.RibbonBar platformFiltersBar;
+        private DevComponents.DotNetBar.ButtonItem filterAllSites;
+        private DevComponents.DotNetBar.ButtonItem filterNotRegistered;
+        private DevComponents.DotNetBar.ButtonItem filterRegistered;
+        private DevComponents.DotNetBar.ButtonItem filterRegistrationFailed;
+        private DevComponents.DotNetBar.ButtonItem filterMailConfirmed;
+        private DevComponents.DotNetBar.ButtonItem filterNotPosted;
+        private DevComponents.DotNetBar.ButtonItem filterPosted;
+        private DevComponents.DotNetBar.ButtonItem filterPostingFailed;
+        private DevComponents.DotNetBar.ButtonItem filterLinkVerified;
+        private DevComponents.DotNetBar.ButtonItem filterAllPlatforms;
+        private DevComponents.DotNetBar.ButtonItem filterWikkaWiki;
+        private DevComponents.DotNetBar.ButtonItem filterMacOS;
         private System.Windows.Forms.ContextMenuStrip projectsContextMenu;
         private System.Windows.Forms.ToolStripMenuItem renameProjectToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem removeProjectToolStripMenuItem;
@@ -271,6 +292,27 @@ namespace WikiRobot
             this.viewLogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.copyURLToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openSelectedSitesInBrowserToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.copyToProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.checkWikiBaseButton = new DevComponents.DotNetBar.ButtonItem();
+            this.copyWikiBaseSitesButton = new DevComponents.DotNetBar.ButtonItem();
+            this.wikiBaseURLColumn = new BrightIdeasSoftware.OLVColumn();
+            this.wikiBasePlatformColumn = new BrightIdeasSoftware.OLVColumn();
+            this.wikiBasePageRankColumn = new BrightIdeasSoftware.OLVColumn();
+            this.wikiBaseDoFollowColumn = new BrightIdeasSoftware.OLVColumn();
+            this.wikiBaseCaptchaColumn = new BrightIdeasSoftware.OLVColumn();
+            this.platformFiltersBar = new DevComponents.DotNetBar.RibbonBar();
+            this.filterAllSites = new DevComponents.DotNetBar.ButtonItem();
+            this.filterNotRegistered = new DevComponents.DotNetBar.ButtonItem();
+            this.filterRegistered = new DevComponents.DotNetBar.ButtonItem();
+            this.filterRegistrationFailed = new DevComponents.DotNetBar.ButtonItem();
+            this.filterMailConfirmed = new DevComponents.DotNetBar.ButtonItem();
+            this.filterNotPosted = new DevComponents.DotNetBar.ButtonItem();
+            this.filterPosted = new DevComponents.DotNetBar.ButtonItem();
+            this.filterPostingFailed = new DevComponents.DotNetBar.ButtonItem();
+            this.filterLinkVerified = new DevComponents.DotNetBar.ButtonItem();
+            this.filterAllPlatforms = new DevComponents.DotNetBar.ButtonItem();
+            this.filterWikkaWiki = new DevComponents.DotNetBar.ButtonItem();
+            this.filterMacOS = new DevComponents.DotNetBar.ButtonItem();
             this.projectsContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.renameProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removeProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -582,12 +624,90 @@ namespace WikiRobot
             this.wikiBaseBar.Name = "wikiBaseBar";
             this.wikiBaseBar.Size = new System.Drawing.Size(200, 80);
             this.wikiBaseBar.Text = "WikiBase";
+            this.wikiBaseBar.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.checkWikiBaseButton,
+            this.copyWikiBaseSitesButton});
+            this.checkWikiBaseButton.Name = "checkWikiBaseButton";
+            this.checkWikiBaseButton.Text = "Check for Updates";
+            this.checkWikiBaseButton.Click += new System.EventHandler(this.checkWikiBaseButton_Click);
+            this.copyWikiBaseSitesButton.Name = "copyWikiBaseSitesButton";
+            this.copyWikiBaseSitesButton.Text = "Copy Sites to Project";
+            this.copyWikiBaseSitesButton.Click += new System.EventHandler(this.copyWikiBaseSitesButton_Click);
             this.filtersRibbonPanel.Controls.Add(this.filtersBar);
             this.filtersRibbonPanel.Name = "filtersRibbonPanel";
             this.filtersBar.Dock = System.Windows.Forms.DockStyle.Left;
             this.filtersBar.Name = "filtersBar";
-            this.filtersBar.Size = new System.Drawing.Size(200, 80);
+            this.filtersBar.Size = new System.Drawing.Size(760, 80);
             this.filtersBar.Text = "Filters";
+            this.filtersBar.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.filterAllSites,
+            this.filterNotRegistered,
+            this.filterRegistered,
+            this.filterRegistrationFailed,
+            this.filterMailConfirmed,
+            this.filterNotPosted,
+            this.filterPosted,
+            this.filterPostingFailed,
+            this.filterLinkVerified});
+            this.filterAllSites.Name = "filterAllSites";
+            this.filterAllSites.Checked = true;
+            this.filterAllSites.OptionGroup = "siteState";
+            this.filterAllSites.Text = "All Sites";
+            this.filterAllSites.Click += new System.EventHandler(this.siteStateFilter_Click);
+            this.filterNotRegistered.Name = "filterNotRegistered";
+            this.filterNotRegistered.OptionGroup = "siteState";
+            this.filterNotRegistered.Text = "Not Registered";
+            this.filterNotRegistered.Click += new System.EventHandler(this.siteStateFilter_Click);
+            this.filterRegistered.Name = "filterRegistered";
+            this.filterRegistered.OptionGroup = "siteState";
+            this.filterRegistered.Text = "Registered";
+            this.filterRegistered.Click += new System.EventHandler(this.siteStateFilter_Click);
+            this.filterRegistrationFailed.Name = "filterRegistrationFailed";
+            this.filterRegistrationFailed.OptionGroup = "siteState";
+            this.filterRegistrationFailed.Text = "Registration Failed";
+            this.filterRegistrationFailed.Click += new System.EventHandler(this.siteStateFilter_Click);
+            this.filterMailConfirmed.Name = "filterMailConfirmed";
+            this.filterMailConfirmed.OptionGroup = "siteState";
+            this.filterMailConfirmed.Text = "Mail Confirmed";
+            this.filterMailConfirmed.Click += new System.EventHandler(this.siteStateFilter_Click);
+            this.filterNotPosted.Name = "filterNotPosted";
+            this.filterNotPosted.OptionGroup = "siteState";
+            this.filterNotPosted.Text = "Not Posted";
+            this.filterNotPosted.Click += new System.EventHandler(this.siteStateFilter_Click);
+            this.filterPosted.Name = "filterPosted";
+            this.filterPosted.OptionGroup = "siteState";
+            this.filterPosted.Text = "Posted";
+            this.filterPosted.Click += new System.EventHandler(this.siteStateFilter_Click);
+            this.filterPostingFailed.Name = "filterPostingFailed";
+            this.filterPostingFailed.OptionGroup = "siteState";
+            this.filterPostingFailed.Text = "Posting Failed";
+            this.filterPostingFailed.Click += new System.EventHandler(this.siteStateFilter_Click);
+            this.filterLinkVerified.Name = "filterLinkVerified";
+            this.filterLinkVerified.OptionGroup = "siteState";
+            this.filterLinkVerified.Text = "Link Verified";
+            this.filterLinkVerified.Click += new System.EventHandler(this.siteStateFilter_Click);
+            this.filtersRibbonPanel.Controls.Add(this.platformFiltersBar);
+            this.platformFiltersBar.Dock = System.Windows.Forms.DockStyle.Left;
+            this.platformFiltersBar.Name = "platformFiltersBar";
+            this.platformFiltersBar.Size = new System.Drawing.Size(300, 80);
+            this.platformFiltersBar.Text = "Platform";
+            this.platformFiltersBar.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.filterAllPlatforms,
+            this.filterWikkaWiki,
+            this.filterMacOS});
+            this.filterAllPlatforms.Name = "filterAllPlatforms";
+            this.filterAllPlatforms.Checked = true;
+            this.filterAllPlatforms.OptionGroup = "sitePlatform";
+            this.filterAllPlatforms.Text = "All Platforms";
+            this.filterAllPlatforms.Click += new System.EventHandler(this.sitePlatformFilter_Click);
+            this.filterWikkaWiki.Name = "filterWikkaWiki";
+            this.filterWikkaWiki.OptionGroup = "sitePlatform";
+            this.filterWikkaWiki.Text = "WikkaWiki";
+            this.filterWikkaWiki.Click += new System.EventHandler(this.sitePlatformFilter_Click);
+            this.filterMacOS.Name = "filterMacOS";
+            this.filterMacOS.OptionGroup = "sitePlatform";
+            this.filterMacOS.Text = "MacOS";
+            this.filterMacOS.Click += new System.EventHandler(this.sitePlatformFilter_Click);
             // 
             // mainSplit
             // 
@@ -758,15 +878,42 @@ namespace WikiRobot
             this.wikiBaseTabPanel.Controls.Add(this.wikiBaseTrialBar);
             this.wikiBaseTabPanel.Name = "wikiBaseTabPanel";
             this.wikiBaseTabPanel.TabItem = this.wikiBaseTab;
+            this.wikiBaseListView.AllColumns.AddRange(new BrightIdeasSoftware.OLVColumn[] {
+            this.wikiBaseURLColumn,
+            this.wikiBasePlatformColumn,
+            this.wikiBasePageRankColumn,
+            this.wikiBaseDoFollowColumn,
+            this.wikiBaseCaptchaColumn});
+            this.wikiBaseListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.wikiBaseURLColumn,
+            this.wikiBasePlatformColumn,
+            this.wikiBasePageRankColumn,
+            this.wikiBaseDoFollowColumn,
+            this.wikiBaseCaptchaColumn});
             this.wikiBaseListView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.wikiBaseListView.FullRowSelect = true;
             this.wikiBaseListView.Name = "wikiBaseListView";
             this.wikiBaseListView.TabIndex = 0;
+            this.wikiBaseURLColumn.AspectName = "URL";
+            this.wikiBaseURLColumn.Text = "URL";
+            this.wikiBaseURLColumn.Width = 320;
+            this.wikiBasePlatformColumn.AspectName = "Platform";
+            this.wikiBasePlatformColumn.Text = "Platform";
+            this.wikiBasePlatformColumn.Width = 100;
+            this.wikiBasePageRankColumn.AspectName = "PageRank";
+            this.wikiBasePageRankColumn.Text = "PageRank";
+            this.wikiBasePageRankColumn.Width = 80;
+            this.wikiBaseDoFollowColumn.AspectName = "DoFollow";
+            this.wikiBaseDoFollowColumn.Text = "DoFollow";
+            this.wikiBaseDoFollowColumn.Width = 80;
+            this.wikiBaseCaptchaColumn.AspectName = "Captcha";
+            this.wikiBaseCaptchaColumn.Text = "Captcha";
+            this.wikiBaseCaptchaColumn.Width = 80;
             this.wikiBaseTrialBar.BackColor = System.Drawing.Color.LightYellow;
             this.wikiBaseTrialBar.Dock = System.Windows.Forms.DockStyle.Top;
             this.wikiBaseTrialBar.Name = "wikiBaseTrialBar";
             this.wikiBaseTrialBar.Size = new System.Drawing.Size(100, 26);
-            this.wikiBaseTrialBar.Text = "WikiBase trial: only part of the sites is shown. Activate WikiBase in Options to see them all.";
+            this.wikiBaseTrialBar.Text = "WikiBase trial: your WikiBase license is not activated. Activate it in Options, WikiBase tab.";
             this.wikiBaseTrialBar.Visible = false;
             // 
             // superTabControl1 (the Account Settings panel; Part4 adds the other two)
@@ -946,7 +1093,8 @@ namespace WikiRobot
             this.sitesContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.viewLogToolStripMenuItem,
             this.copyURLToolStripMenuItem,
-            this.openSelectedSitesInBrowserToolStripMenuItem});
+            this.openSelectedSitesInBrowserToolStripMenuItem,
+            this.copyToProjectToolStripMenuItem});
             this.sitesContextMenu.Name = "sitesContextMenu";
             this.viewLogToolStripMenuItem.Name = "viewLogToolStripMenuItem";
             this.viewLogToolStripMenuItem.Text = "View Log";
@@ -957,6 +1105,9 @@ namespace WikiRobot
             this.openSelectedSitesInBrowserToolStripMenuItem.Name = "openSelectedSitesInBrowserToolStripMenuItem";
             this.openSelectedSitesInBrowserToolStripMenuItem.Text = "Open Selected Sites In Browser";
             this.openSelectedSitesInBrowserToolStripMenuItem.Click += new System.EventHandler(this.openSelectedSitesInBrowserToolStripMenuItem_Click);
+            this.copyToProjectToolStripMenuItem.Name = "copyToProjectToolStripMenuItem";
+            this.copyToProjectToolStripMenuItem.Text = "Copy to Another Project";
+            this.copyToProjectToolStripMenuItem.Click += new System.EventHandler(this.copyToProjectToolStripMenuItem_Click);
             // 
             // projectsContextMenu (on a project) and projectsContextMenu2 (on the empty list)
             // 

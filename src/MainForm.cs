@@ -694,7 +694,7 @@ namespace WikiRobot
 
         }
 
-        public void copySitesToProject(Object args)
+        public void copySitesToProject(params Object[] args)
         {
             beginLongAction("Copying sites, please wait...");
             Thread myThread = new Thread(executeCopySitesToProject);

@@ -5,22 +5,12 @@
  */
 using System;
 using System.Windows.Forms;
-using Manco.Licensing;
 
 namespace WikiRobot
 {
     /// <summary>Options job (issue 5): Options.cs and its parts.</summary>
     public partial class Options : Form
     {
-    }
-
-    /// <summary>Sites job (issue 6): SitesLogViewer.cs and its designer file (remove this one then).</summary>
-    public partial class SitesLogViewer : Form
-    {
-        public SitesLogViewer(Guid siteID, string siteURL, int index)
-        {
-            Text = siteURL;
-        }
     }
 }
 
@@ -29,14 +19,5 @@ namespace WikiRobot.ArticleScraping
     /// <summary>Content tools job (issue 10): the ArticleScraping folder.</summary>
     public partial class ContentScraper : Form
     {
-    }
-}
-
-namespace WikiRobot.Helpers
-{
-    public static partial class Tools
-    {
-        /// <summary>WikiBase job (issue 11) sets up the WikiBase (remove this one then).</summary>
-        public static WikiBase wikiBase = new WikiBase { license = new ProductLicense("WikiRobot.WikiBase") };
     }
 }
