@@ -28,6 +28,12 @@ namespace WikiRobot.Helpers
         public const int TEXT_POSTINGFAILED = 18;
         public const int TEXT_NOTAUTHORIZEDTOPOST = 19;
         public const int TEXT_NOGROUPSFOUND = 20;
+        public const int TEXT_LINKVERIFIED = 21;
+        public const int TEXT_LINKNOTFOUND = 22;
+        public const int TEXT_LINKVERIFICATIONFAILED = 23;
+        public const int TEXT_MAILCONFIRMED = 24;
+        public const int TEXT_MAILCONFIRMATIONFAILED = 25;
+        public const int TEXT_PLATFORMUNKNOWN = 26;
 
         public static readonly string[] messageList = new string[]
         {
@@ -51,7 +57,13 @@ namespace WikiRobot.Helpers
             "Posting successful.",
             "Posting failed.",
             "Not authorized to post.",
-            "No groups found."
+            "No groups found.",
+            "Link verified.",
+            "Link not found on the posted page.",
+            "Link verification failed: the posted page could not be loaded.",
+            "E-mail confirmed.",
+            "E-mail confirmation failed: the confirmation link could not be opened.",
+            "The site's platform is not known."
         };
     }
 }

@@ -341,11 +341,11 @@ namespace WikiRobot.Platforms
                             string url = String.Empty;
                             if (rootURL.Substring(rootURL.Length-1, 1) == "/")
                             {
-                                url = rootURL + postURLPart + post_url;
+                                url = rootURL + postURLPart.Substring(1) + post_url;
                             }
                             else
                             {
-                                url = rootURL + "//wikka.php?wakka=" + post_url;
+                                url = rootURL + postURLPart + post_url;
                             }
                             Tools.postingSuccessful(site, url);
 
