@@ -22,7 +22,6 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Amib.Threading;
-using DevComponents.DotNetBar;
 using OpenPop.Pop3;
 using OpenPop.Pop3.Exceptions;
 using WikiRobot.Helpers;
@@ -30,7 +29,7 @@ using WikiRobot.Platforms;
 
 namespace WikiRobot
 {
-    public partial class DoWork : Office2007Form
+    public partial class DoWork : Form
     {
         /// <summary>A site's result: done, failed, or nothing to do for this platform.</summary>
         private const int RESULT_FAILED = 0;
