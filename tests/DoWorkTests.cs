@@ -70,7 +70,7 @@ namespace WikiRobot.Tests
                     AccountUsername = "robot{a|b}",
                     AccountPassword = "secret-1",
                     AccountRealName = "Robot",
-                    EmailAddress = "wikirobot@localhost",
+                    EmailAddress = "robot@example.com",
                     EmailUsername = "wikirobot",
                     EmailPassword = "wikirobot",
                     EmailPOPServer = "127.0.0.1",
@@ -183,6 +183,84 @@ namespace WikiRobot.Tests
                 window.Close();
             }
             return result;
+        }
+
+        /// <summary>Two Wikka wikis, a Mac OS X group and a Wikka wiki whose registration is closed.</summary>
+        private sites[] addWikiSites()
+        {
+            Handlers.ResetWikis();
+            return new[]
+            {
+                addSite("http://127.0.0.1/wikka1/"),
+                addSite("http://127.0.0.1/wikka2/wikka.php"),
+                addSite("http://127.0.0.1/macos/groups/seo/"),
+                addSite("http://127.0.0.1/wikkaclosed/wikka.php"),
+            };
+        }
+
+        [Fact]
+        public void RegisterCreatesTheWikkaAccountsAndMarksTheRefusingSiteFailed()
+        {
+            sites[] all = addWikiSites();
+            loadSettings();
+
+            int[] result = run((w, finished) => w.register(null, null, finished));
+
+            Assert.Equal(new[] { 2, 1 }, result);
+            foreach (sites wikka in all.Take(2))
+            {
+                sites site = reload(wikka);
+                Assert.Equal(1, site.AccountCreated);
+                Assert.Matches("^Rob[Oo]t[AaBb]$", site.AcountUsername);
+                Assert.Equal("secret-1", site.AccountPassword);
+                Assert.Contains(Constants.TEXT_SUCCESSFULLREGISTRATION, logCodes(site));
+            }
+            Assert.Equal(0, reload(all[2]).AccountCreated);
+            Assert.Equal(2, reload(all[3]).AccountCreated);
+            Assert.Contains(Constants.TEXT_FORMNOTFOUND, logCodes(all[3]));
+        }
+
+        [Fact]
+        public void PostPostsToTheWikisPingsAndVerifiesTheLinks()
+        {
+            sites[] all = addWikiSites();
+            setOptions("pingEnabled", "1", "pingServices", "http://127.0.0.1/ping/RPC2", "linkVerificationAuto", "1");
+            loadSettings();
+            Assert.Equal(new[] { 2, 1 }, run((w, finished) => w.register(null, null, finished)));
+
+            // Posting on the chosen sites, at most 10 of them.
+            int[] result = run((w, finished) => w.post(all, 10, finished));
+
+            Assert.Equal(new[] { 3, 1 }, result);
+            var pings = Handlers.RecordedPings();
+            foreach (sites posted in all.Take(3))
+            {
+                sites site = reload(posted);
+                Assert.Equal(1, site.ContentPosted);
+                Assert.Equal(1, site.LinkVerified);
+                Assert.DoesNotContain("//wikka.php", site.PostURL);
+                Assert.StartsWith(posted.URL.Substring(0, posted.URL.IndexOf('/', 17)), site.PostURL);
+                string page = new System.Net.WebClient().DownloadString(site.PostURL);
+                Assert.Contains("Growing tomatoes needs sun and water.", page);
+                Assert.Contains("href=\"http://www.example.com/garden\"", page);
+                Assert.Contains(pings, p => p.Url == site.PostURL && p.Name.Replace('_', ' ').StartsWith("Garden t"));
+                Assert.Contains(Constants.TEXT_LINKVERIFIED, logCodes(site));
+            }
+            Assert.Equal(2, reload(all[3]).ContentPosted);
+            Assert.Contains(Constants.TEXT_LOGINFAILED, logCodes(all[3]));
+        }
+
+        [Fact]
+        public void PostWithALimitPostsToThatManySites()
+        {
+            sites[] all = addWikiSites();
+            loadSettings();
+
+            int[] result = run((w, finished) => w.post(new[] { all[2], all[0] }, 1, finished));
+
+            Assert.Equal(new[] { 1, 0 }, result);
+            Assert.Equal(1, reload(all[2]).ContentPosted);
+            Assert.Equal(0, reload(all[0]).ContentPosted);
         }
 
         [Fact]
