@@ -360,6 +360,38 @@ namespace WikiRobot.Tests
             Assert.Single(Directory.GetFiles(Path.Combine(Maildir, "cur")).Concat(Directory.GetFiles(Path.Combine(Maildir, "new"))));
         }
 
+        /// <summary>
+        /// The three outcomes the e-mail Test button (MainForm.testMailBackground) tells apart:
+        /// a login, a refused login (InvalidLoginException) and no server (any other exception).
+        /// </summary>
+        [Fact]
+        public void PopLoginSucceedsOrTellsWrongPasswordOrNoServer()
+        {
+            using (var client = new OpenPop.Pop3.Pop3Client())
+            {
+                client.Connect("127.0.0.1", PopPort, false);
+                client.Authenticate("wikirobot", "wikirobot", OpenPop.Pop3.AuthenticationMethod.UsernameAndPassword);
+                Assert.True(client.GetMessageCount() >= 0);
+                client.Disconnect();
+            }
+            using (var client = new OpenPop.Pop3.Pop3Client())
+            {
+                client.Connect("127.0.0.1", PopPort, false);
+                Assert.Throws<OpenPop.Pop3.Exceptions.InvalidLoginException>(() =>
+                    client.Authenticate("wikirobot", "wrong", OpenPop.Pop3.AuthenticationMethod.UsernameAndPassword));
+            }
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int closedPort = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            using (var client = new OpenPop.Pop3.Pop3Client())
+            {
+                Exception error = Record.Exception(() => client.Connect("127.0.0.1", closedPort, false));
+                Assert.NotNull(error);
+                Assert.IsNotType<OpenPop.Pop3.Exceptions.InvalidLoginException>(error);
+            }
+        }
+
         [Fact]
         public void ConfirmMailsChangesNothingWhenTheMailboxRefuses()
         {
