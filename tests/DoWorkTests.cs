@@ -21,7 +21,8 @@ namespace WikiRobot.Tests
     /// in the test runner's application domain (which has no entry assembly) that one no longer
     /// finds the tests' configuration file, and the database connection string is gone. The
     /// program itself is not concerned. Keep lets System.Web do that once, then puts the
-    /// application's configuration system back.
+    /// application's configuration system back (a test class that uses the database and the
+    /// stand-in server calls it first).
     /// </summary>
     public static class MonoConfiguration
     {
@@ -38,8 +39,12 @@ namespace WikiRobot.Tests
                 kept = true;
                 var field = typeof(System.Configuration.ConfigurationManager).GetField("configSystem",
                     System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-                Assert.NotNull(System.Configuration.ConfigurationManager.ConnectionStrings["DatabaseEntities"]);
                 object system = field.GetValue(null);
+                if (System.Configuration.ConfigurationManager.ConnectionStrings["DatabaseEntities"] == null)
+                {
+                    // System.Web came first: a new application configuration system.
+                    system = Activator.CreateInstance(field.DeclaringType.Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true);
+                }
                 System.Web.HttpUtility.HtmlDecode("&lt;");
                 field.SetValue(null, system);
                 Assert.NotNull(System.Configuration.ConfigurationManager.ConnectionStrings["DatabaseEntities"]);
