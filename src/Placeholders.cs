@@ -36,6 +36,17 @@ namespace WikiRobot.Helpers
 {
     public static partial class Tools
     {
+        /// <summary>Options job (issue 5): no proxy for any action (remove this one and getProxy then).</summary>
+        public static int useProxy(int action)
+        {
+            return 0;
+        }
+
+        public static System.Net.WebProxy getProxy(int purpose, int action)
+        {
+            return null;
+        }
+
         /// <summary>WikiBase job (issue 11) sets up the WikiBase (remove this one then).</summary>
         public static WikiBase wikiBase = new WikiBase { license = new ProductLicense("WikiRobot.WikiBase") };
     }
