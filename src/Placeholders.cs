@@ -21,3 +21,20 @@ namespace WikiRobot.ArticleScraping
     {
     }
 }
+
+namespace WikiRobot.Helpers
+{
+    public static partial class Tools
+    {
+        /// <summary>Options job (issue 5): no proxy for any action (remove this one and getProxy then).</summary>
+        public static int useProxy(int action)
+        {
+            return 0;
+        }
+
+        public static System.Net.WebProxy getProxy(int purpose, int action)
+        {
+            return null;
+        }
+    }
+}

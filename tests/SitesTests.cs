@@ -4,9 +4,7 @@
  * response viewer, copying URLs and removing blacklisted sites.
  */
 using System;
-using System.Configuration;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
@@ -20,30 +18,6 @@ namespace WikiRobot.Tests
     /// <summary>Helpers for the sites and WikiBase tests.</summary>
     public static class SiteSteps
     {
-        private static bool configurationKept;
-
-        /// <summary>
-        /// Under Mono the first use of System.Web's HttpUtility (TemplateMatcher, the stand-in
-        /// server) in the runner's application domain swaps in System.Web's configuration system,
-        /// which lacks the tests' connection string (the program's own domain is not concerned).
-        /// Let that happen now, then put an application configuration system back.
-        /// </summary>
-        public static void KeepAppConfiguration()
-        {
-            lock (typeof(SiteSteps))
-            {
-                if (configurationKept || Type.GetType("Mono.Runtime") == null)
-                    return;
-                configurationKept = true;
-                FieldInfo field = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-                object system = field.GetValue(null);
-                if (ConfigurationManager.ConnectionStrings["DatabaseEntities"] == null)
-                    system = Activator.CreateInstance(field.DeclaringType.Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true);
-                System.Web.HttpUtility.HtmlDecode("&lt;");
-                field.SetValue(null, system);
-            }
-        }
-
         public static void AddSite(MainForm form, projects project, string url, int platform, int accountCreated = 0)
         {
             form.db.ExecuteStoreCommand("INSERT INTO sites (SiteID, ProjectID, URL, AccountCreated, MailConfirmed, ContentPosted, Platform, LinkVerified) VALUES ({0}, {1}, {2}, {3}, 0, 0, {4}, 0)",
@@ -117,7 +91,7 @@ namespace WikiRobot.Tests
         public SitesTests(MainWindowFixture fixture)
         {
             this.fixture = fixture;
-            SiteSteps.KeepAppConfiguration();
+            MonoConfiguration.Keep();
         }
 
         private projects selectNewProject(string name, params string[] urls)

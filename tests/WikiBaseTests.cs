@@ -19,7 +19,7 @@ namespace WikiRobot.Tests
         public WikiBaseTests(MainWindowFixture fixture)
         {
             this.fixture = fixture;
-            SiteSteps.KeepAppConfiguration();
+            MonoConfiguration.Keep();
         }
 
         [Fact]
