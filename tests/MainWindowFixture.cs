@@ -25,6 +25,7 @@ namespace WikiRobot.Tests
 
         public MainWindowFixture()
         {
+            MonoConfiguration.Keep();
             DataFolder = Path.Combine(Path.GetTempPath(), "WikiRobot.Tests." + Guid.NewGuid().ToString("N"));
             AppDomain.CurrentDomain.SetData("DataDirectory", DataFolder);
             using (var database = new DatabaseEntities())
