@@ -269,8 +269,8 @@ namespace WikiRobot.Tests
             addSite(project, "http://127.0.0.1/wikka2/wikka.php");
             addSite(project, "http://127.0.0.1/macos/groups/seo/");
 
-            // As the wizard stores them: registration now, posting after it, link verification
-            // a minute after posting is too long for a test: right after it.
+            // As the wizard stores them: registration now, posting right after it, link
+            // verification right after posting.
             IJobDetail registration = JobBuilder.Create<Registrator.Registration>().WithIdentity("registration", group).StoreDurably(true).Build();
             registration.JobDataMap.Add("executeAfterFinished", "posting");
             IJobDetail posting = JobBuilder.Create<Posting.Posting>().WithIdentity("posting", group).StoreDurably(true).Build();
