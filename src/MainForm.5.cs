@@ -23,8 +23,8 @@ namespace WikiRobot
         private static readonly string[] schedulerTaskNames = { "Registration", "Email Confirmation", "Posting", "Link Verification" };
 
         /// <summary>
-        /// Lists the scheduled jobs (projects by name, then their tasks in order of work). May be
-        /// posted from other threads through syncContext; it runs on the window's thread.
+        /// Lists the scheduled jobs (projects by name, then their tasks in order of work). Runs on
+        /// the window's thread: the scheduled jobs call it through BeginInvoke when they end.
         /// </summary>
         public void refreshScheduler(object args)
         {
