@@ -40,10 +40,12 @@ namespace WikiRobot
         public MainForm()
         {
             InitializeComponent();
+            createSitesListDelegates();
 
             Tools.mainForm = this;
             db = new DatabaseEntities();
             OptionsValues.populateOptionsValues();
+            Scheduler.start();
             syncContext = SynchronizationContext.Current ?? new WindowsFormsSynchronizationContext();
             licenseState = ((ProductLicense)LicenseManager.Validate(typeof(MainForm), this)).State;
 
@@ -162,7 +164,7 @@ namespace WikiRobot
 
             var query = (ObjectQuery<sites>)db.sites.Where(s => s.ProjectID == selectedProject);
             query.MergeOption = MergeOption.OverwriteChanges;
-            List<sites> list = query.OrderBy(s => s.URL).ToList();
+            List<sites> list = query.OrderBy(s => s.URL).ToList().Where(matchesSiteFilters).ToList();
             sitesListView.DataSource = list;
 
             foreach (OLVListItem item in sitesListView.Items)
@@ -578,14 +580,20 @@ namespace WikiRobot
 
         #endregion
 
-        /// <summary>The scheduler job (issue 9) fills this: it lists the scheduled jobs.</summary>
-        public void refreshScheduler(object args)
-        {
-        }
-
-        /// <summary>The WikiBase job (issue 11) fills this: it lists the WikiBase sites.</summary>
+        /// <summary>Lists the sites of the wikiBase table.</summary>
         public void refreshWikiBase()
         {
+            List<WikiBaseResult> list = db.wikiBase.OrderBy(w => w.URL).Select(w => new WikiBaseResult
+            {
+                URL = w.URL,
+                Platform = w.Platform,
+                PageRank = w.PageRank,
+                DoFollow = w.DoFollow,
+                Captcha = w.Captcha
+            }).ToList();
+            wikiBaseListView.DataSource = list;
+            if (mainTabControl.SelectedTabIndex == 2)
+                rightStatusLabel.Text = list.Count + " WikiBase site(s)";
         }
     }
 }
