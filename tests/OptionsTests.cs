@@ -91,7 +91,7 @@ namespace WikiRobot.Tests
         [Fact]
         public void ProxiesAreImportedTestedMarkedAndRemoved()
         {
-            StubServer.StubServer.Start(0);
+            OptionsUi.StartStandIn();
             int working = StubServer.StubServer.Port;
             int dead = OptionsUi.ClosedPort();
             string file = OptionsUi.TempFile("127.0.0.1:" + working + "\r\n\r\n127.0.0.1:" + dead + ":user:secret\r\nno proxy here\r\n");
@@ -174,7 +174,7 @@ namespace WikiRobot.Tests
         [Fact]
         public void LoginTestPassesWithTheKnownKeyAndFailsWithAnother()
         {
-            StubServer.StubServer.Start(0);
+            OptionsUi.StartStandIn();
             string file = OptionsUi.TempFile("127.0.0.1:" + StubServer.StubServer.Port + "\r\n");
 
             OptionsUi.Run(() =>
@@ -242,7 +242,6 @@ namespace WikiRobot.Tests
             public string Text;
         }
 
-        private static System.Windows.Forms.Timer answering;
         private static readonly List<Message> messages = new List<Message>();
         private static int messagesRead;
         private static readonly List<KeyValuePair<Type, Action<Form>>> dialogHandlers = new List<KeyValuePair<Type, Action<Form>>>();
@@ -252,13 +251,10 @@ namespace WikiRobot.Tests
         {
             MainWindowFixture.Run(() =>
             {
-                if (answering == null)
-                {
-                    keepClientConfiguration();
-                    answering = new System.Windows.Forms.Timer { Interval = 50 };
-                    answering.Tick += (s, e) => answerDialogs();
-                    answering.Start();
-                }
+                keepClientConfiguration();
+                var answering = new System.Windows.Forms.Timer { Interval = 50 };
+                answering.Tick += (s, e) => answerDialogs();
+                answering.Start();
                 lock (messages)
                     messagesRead = messages.Count;
                 try
@@ -267,11 +263,21 @@ namespace WikiRobot.Tests
                 }
                 finally
                 {
+                    answering.Dispose();
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                         if (form is Options || form is AddBlacklistedDomains)
                             form.Dispose();
                 }
             });
+        }
+
+        /// <summary>
+        /// The stand-in server, in this process, on the ports the other test classes start it on
+        /// (it starts once). These tests reach it as a proxy on 127.0.0.1 at its port.
+        /// </summary>
+        public static void StartStandIn()
+        {
+            StubServer.StubServer.Start(80, 9001);
         }
 
         /// <summary>
