@@ -83,9 +83,9 @@ namespace WikiRobot
 
         private void testProxiesInBackground(object args)
         {
-            // Caps the CLR thread pool; the proxy checks themselves run on the separate
-            // SmartThreadPool, which allows up to 30 concurrent checks.
-            ThreadPool.SetMaxThreads(10, 10);
+            // The proxy checks run on the separate SmartThreadPool, which allows up to 30
+            // concurrent checks. (The process-wide thread pool is left as it is: capped at 10
+            // threads, it starved the program's other requests under Mono.)
             var stp = new SmartThreadPool();
             stp.MaxThreads = 30;
 
@@ -102,8 +102,8 @@ namespace WikiRobot
             stp.WaitForIdle();
             stp.Shutdown();
 
-            // The results were saved row by row: show them.
-            Tools.options.Invoke(new Action(refreshProxies));
+            // The results are saved row by row through syncContext: show them after the last one.
+            syncContext.Post(state => refreshProxies(), null);
             returnFromBackground();
         }
 

@@ -106,14 +106,15 @@ namespace WikiRobot.Tests
                 Assert.Contains(OptionsValues.proxies, p => p.IP == "127.0.0.1" && p.Port == dead && p.Username == "user" && p.Password == "secret");
 
                 OptionsUi.Call(form, "testProxies_Click", null, EventArgs.Empty);
-                OptionsUi.WaitFor(() => form.Enabled);
+                var list = OptionsUi.Get<FastDataListView>(form, "proxies");
+                OptionsUi.WaitFor(() => form.Enabled && OptionsUi.Row(form, list, "proxyStatus", "127.0.0.1", dead) != "Not tested"
+                                        && OptionsUi.Row(form, list, "proxyStatus", "127.0.0.1", working) != "Not tested");
+                Assert.Equal("Working", OptionsUi.Row(form, list, "proxyStatus", "127.0.0.1", working));
+                Assert.Equal("Not working", OptionsUi.Row(form, list, "proxyStatus", "127.0.0.1", dead));
                 Assert.Equal((byte?) 1, OptionsUi.Proxy(working).Status);
                 Assert.True(OptionsUi.Proxy(working).Response >= 0);
                 Assert.Equal((byte?) 2, OptionsUi.Proxy(dead).Status);
                 Assert.Equal(-1, OptionsUi.Proxy(dead).Response);
-                var list = OptionsUi.Get<FastDataListView>(form, "proxies");
-                Assert.Equal("Working", OptionsUi.Row(form, list, "proxyStatus", "127.0.0.1", working));
-                Assert.Equal("Not working", OptionsUi.Row(form, list, "proxyStatus", "127.0.0.1", dead));
 
                 OptionsUi.Select(list, "proxyPort", working.ToString());
                 OptionsUi.Call(form, "markSelectexProxiesAsPrivateToolStripMenuItem_Click", null, EventArgs.Empty);
@@ -184,7 +185,8 @@ namespace WikiRobot.Tests
                 OptionsUi.Get<CheckBoxX>(form, "proxiesUseOtherActions").Checked = true;
                 OptionsUi.Get<OpenFileDialog>(form, "importProxies").FileName = file;
                 OptionsUi.Call(form, "importProxies_FileOk", null, new CancelEventArgs());
-                Assert.Equal("1 proxy was added. ", OptionsUi.LastMessage().Text);
+                Assert.Equal("Proxies Import Report", OptionsUi.LastMessage().Caption);
+                Assert.Contains(OptionsValues.proxies, p => p.IP == "127.0.0.1" && p.Port == StubServer.StubServer.Port);
                 OptionsUi.Call(form, "buttonOK_Click", null, EventArgs.Empty);
 
                 form = OptionsUi.Open();
@@ -251,7 +253,6 @@ namespace WikiRobot.Tests
         {
             MainWindowFixture.Run(() =>
             {
-                keepClientConfiguration();
                 var answering = new System.Windows.Forms.Timer { Interval = 50 };
                 answering.Tick += (s, e) => answerDialogs();
                 answering.Start();
@@ -278,22 +279,6 @@ namespace WikiRobot.Tests
         public static void StartStandIn()
         {
             StubServer.StubServer.Start(80, 9001);
-        }
-
-        /// <summary>
-        /// The stand-in server runs in this process and encodes HTML with System.Web, whose first
-        /// use (under Mono) puts System.Web's configuration in place of the test assembly's, so the
-        /// program's connection string is gone. Start System.Web's encoder now and put the usual
-        /// configuration back.
-        /// </summary>
-        private static void keepClientConfiguration()
-        {
-            Type.GetType("System.Web.HttpUtility, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")
-                .GetMethod("HtmlEncode", new[] { typeof(string) }).Invoke(null, new object[] { "<>" });
-            FieldInfo system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            Type client = typeof(System.Configuration.ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
-            if (system != null && client != null && !client.IsInstanceOfType(system.GetValue(null)))
-                system.SetValue(null, Activator.CreateInstance(client, true));
         }
 
         /// <summary>A new Options window, shown, so its Load handler has filled it.</summary>
