@@ -87,7 +87,7 @@ namespace WikiRobot.ArticleScraping
                                         articleResult.articleTitle = Tools.stripTagsCharArray(element.InnerText).Trim();
 
                                     element = document.DocumentNode.QuerySelector("body > table > tr > td > div.txt-main");
-                                    if (items.Any())
+                                    if (element != null)
                                         // lastly scrape other data from the page particularly the body using the keyword
                                         articleResult.articleBody = Tools.stripTagsCharArray(sanitizeArticle(element, blackListedTagsArticle, true)).Trim();
 
