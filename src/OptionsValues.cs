@@ -15,7 +15,7 @@ using System.Text.RegularExpressions;
 
 namespace WikiRobot
 {
-    internal class OptionsValues
+    public class OptionsValues
     {
         /// <summary>
         /// General options keyed by OptionName and filled only by populateOptionsValues. Add throws

@@ -5,7 +5,7 @@ using System.Web;
 
 namespace WikiRobot.Indexing
 {
-    class BacklinksIndexer
+    public class BacklinksIndexer
     {
         private const string apiURL = "http://backlinksindexer.com/api.php";
 
