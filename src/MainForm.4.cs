@@ -571,11 +571,65 @@ namespace WikiRobot
             }
         }
 
-        // Rewrite and spin: the content tools job (issue 10) fills these.
-        private void rewriteSpinrewriter_Click(object sender, EventArgs e) { }
-        private void rewriteSpinnerchief_Click(object sender, EventArgs e) { }
-        private void rewriteWordAi_Click(object sender, EventArgs e) { }
-        private void rewriteTheBestSpinner_Click(object sender, EventArgs e) { }
+        // Rewrite and spin: the project content goes to the service with the account saved in the
+        // Options, and the text it returns takes its place (Tools.rewriteContent).
+        private void rewriteSpinrewriter_Click(object sender, EventArgs e)
+        {
+            string email = Tools.optionValue("spinRewriterEmail");
+            string apiKey = Tools.optionValue("spinRewriterAPI");
+
+            Tools.rewriteContent("SpinRewriter", text =>
+            {
+                object[] result = (object[])Spinning.SpinRewriter.rewrite(email, apiKey, text);
+                return result != null && (string)result[0] == "OK" ? (string)result[1] : null;
+            });
+        }
+
+        private void rewriteSpinnerchief_Click(object sender, EventArgs e)
+        {
+            string username = Tools.optionValue("spinnerchiefUsername");
+            string password = Tools.optionValue("spinnerchiefPassword");
+
+            // The request of the Options window's login test (Options.3.cs), with the content.
+            Tools.rewriteContent("Spinnerchief", text =>
+            {
+                string url = "http://api.spinnerchief.com:9001/apikey="
+                           + "YOUR_SPINNERCHIEF_API_KEY&username=" + Uri.EscapeDataString(username) + "&password=" + Uri.EscapeDataString(password);
+
+                string response = new System.Net.WebClient().UploadString(url, "POST", Convert.ToBase64String(Encoding.UTF8.GetBytes(text)));
+                response = Encoding.UTF8.GetString(Convert.FromBase64String(response));
+
+                return response.StartsWith("error=") ? null : response;
+            });
+        }
+
+        private void rewriteWordAi_Click(object sender, EventArgs e)
+        {
+            string email = Tools.optionValue("wordAiEmail");
+            string password = Tools.optionValue("wordAiPassword");
+            int mode = Tools.optionValue("wordAiMode") == "1" ? 1 : 0;
+            int quality;
+            if (!Int32.TryParse(Tools.optionValue("wordAiUniquenessLevel"), out quality))
+                quality = 50;
+
+            Tools.rewriteContent("WordAi", text =>
+            {
+                object[] result = (object[])Spinning.WordAI.rewrite(email, password, mode, text, quality);
+                return result != null && (string)result[0] == "Success" ? (string)result[1] : null;
+            });
+        }
+
+        private void rewriteTheBestSpinner_Click(object sender, EventArgs e)
+        {
+            string email = Tools.optionValue("tbsEmail");
+            string password = Tools.optionValue("tbsPassword");
+
+            Tools.rewriteContent("The Best Spinner", text =>
+            {
+                string session = Spinning.TBS.login(email, password);
+                return session == null ? null : Spinning.TBS.rewrite(session, text);
+            });
+        }
 
         #endregion
 
