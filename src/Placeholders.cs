@@ -1,7 +1,7 @@
 /*
  * Build-only stand-ins for classes of other jobs that the main window calls while their own
  * files are still out of the build (see WikiRobot.csproj). Each one goes when its job brings its
- * files in. The two empty partial declarations do no harm next to the real classes.
+ * files in. The empty partial declaration does no harm next to the real class.
  */
 using System;
 using System.Windows.Forms;
@@ -10,14 +10,6 @@ namespace WikiRobot
 {
     /// <summary>Options job (issue 5): Options.cs and its parts.</summary>
     public partial class Options : Form
-    {
-    }
-}
-
-namespace WikiRobot.ArticleScraping
-{
-    /// <summary>Content tools job (issue 10): the ArticleScraping folder.</summary>
-    public partial class ContentScraper : Form
     {
     }
 }
