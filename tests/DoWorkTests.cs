@@ -62,7 +62,7 @@ namespace WikiRobot.Tests
         public DoWorkTests()
         {
             MonoConfiguration.Keep();
-            WikiRobot.StubServer.StubServer.Start(80);
+            WikiRobot.StubServer.StubServer.Start(80, 9001);
             AppDomain.CurrentDomain.SetData("DataDirectory", Path.Combine(Path.GetTempPath(), "wikirobot-dowork-" + Guid.NewGuid().ToString("N")));
             using (var db = new DatabaseEntities())
             {
