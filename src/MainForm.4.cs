@@ -45,6 +45,7 @@ namespace WikiRobot
             Tools.mainForm = this;
             db = new DatabaseEntities();
             OptionsValues.populateOptionsValues();
+            Scheduler.start();
             syncContext = SynchronizationContext.Current ?? new WindowsFormsSynchronizationContext();
             licenseState = ((ProductLicense)LicenseManager.Validate(typeof(MainForm), this)).State;
 
@@ -632,11 +633,6 @@ namespace WikiRobot
         }
 
         #endregion
-
-        /// <summary>The scheduler job (issue 9) fills this: it lists the scheduled jobs.</summary>
-        public void refreshScheduler(object args)
-        {
-        }
 
         /// <summary>Lists the sites of the wikiBase table.</summary>
         public void refreshWikiBase()
