@@ -75,13 +75,17 @@ namespace WikiRobot.StubServer
         }
 
         // The first port is the main one (80 for the hosts file; 0 picks a free one); services that
-        // name their own port in their URL (Spinnerchief's 9001) are given as further ports.
+        // name their own port in their URL (Spinnerchief's 9001) are given as further ports. A later
+        // call adds the ports that are not open yet.
         public static void Start(params int[] ports)
         {
-            if (listeners.Count > 0) return;
-            Handlers.RegisterAll();
-            foreach (int port in ports) Listen(port);
-            Port = ((IPEndPoint)listeners[0].LocalEndpoint).Port;
+            lock (listeners)
+            {
+                if (listeners.Count == 0) Handlers.RegisterAll();
+                foreach (int port in ports)
+                    if (port == 0 ? listeners.Count == 0 : !listeners.Exists(l => ((IPEndPoint)l.LocalEndpoint).Port == port)) Listen(port);
+                Port = ((IPEndPoint)listeners[0].LocalEndpoint).Port;
+            }
         }
 
         static void Listen(int port)
