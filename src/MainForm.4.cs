@@ -45,6 +45,8 @@ namespace WikiRobot
             Tools.mainForm = this;
             db = new DatabaseEntities();
             OptionsValues.populateOptionsValues();
+            options logLevelOption = db.options.FirstOrDefault(o => o.OptionName == "logLevel");
+            Tools.setLogLevel(logLevelOption != null ? logLevelOption.OptionValue : null);
             Scheduler.start();
             syncContext = SynchronizationContext.Current ?? new WindowsFormsSynchronizationContext();
             licenseState = ((ProductLicense)LicenseManager.Validate(typeof(MainForm), this)).State;

@@ -145,7 +145,7 @@ namespace WikiRobot {
                 Helpers.Tools.log(ex, NLog.LogLevel.Info);
                 returnFromBackground();
                 options.Invoke(new Action(() => {
-                    DevComponents.DotNetBar.MessageBoxEx.Show(options, "There was a problem in communication with SpinRewriter API server.", "SpinRewriter Login Test Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DevComponents.DotNetBar.MessageBoxEx.Show(options, "There was a problem in communication with Big Content Search API server.", "Big Content Search Login Test Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }));
             }
         }
