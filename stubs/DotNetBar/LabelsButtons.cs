@@ -29,7 +29,7 @@ namespace DevComponents.DotNetBar
         {
             TextAlign = ContentAlignment.MiddleLeft;
             Links.Clear();
-            LinkClicked += (s, e) => MarkupLinkClick?.Invoke(this, new MarkupLinkClickEventArgs(e.Link.LinkData as string));
+            SetStyle(ControlStyles.ResizeRedraw, true);
         }
 
         /// <summary>Set with markup; reads back the shown text.</summary>
@@ -38,13 +38,12 @@ namespace DevComponents.DotNetBar
             get { return base.Text; }
             set
             {
-                var links = new List<Markup.Link>();
-                base.Text = Markup.Parse(value, links);
+                markupLinks.Clear();
+                base.Text = Markup.Parse(value, markupLinks);
+                // Mono's LinkLabel misplaces its text; the links are drawn and clicked here.
                 Links.Clear();
-                foreach (var link in links)
-                {
-                    Links.Add(link.Start, link.Length, link.HRef);
-                }
+                linkRegions = null;
+                Invalidate();
             }
         }
 
@@ -60,8 +59,127 @@ namespace DevComponents.DotNetBar
             set
             {
                 imagePosition = value;
+                imagePositionSet = true;
                 ImageAlign = value == eImagePosition.Bottom ? ContentAlignment.BottomCenter : ContentAlignment.MiddleRight;
             }
+        }
+
+        /// <summary>The label draws itself (Mono's LinkLabel clips padded or multi-line text and
+        /// drops right-aligned text): the text wraps at the label's width, sits beside the image
+        /// (left of the text unless ImagePosition says otherwise) and links show underlined.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            Rectangle area = new Rectangle(Padding.Left, Padding.Top,
+                Math.Max(0, ClientSize.Width - Padding.Horizontal), Math.Max(0, ClientSize.Height - Padding.Vertical));
+            Image image = Image;
+            if (image != null)
+            {
+                int gap = 4;
+                Point at;
+                if (imagePositionSet && imagePosition == eImagePosition.Bottom)
+                {
+                    at = new Point(area.Left + (area.Width - image.Width) / 2, area.Bottom - image.Height);
+                    area.Height = Math.Max(0, area.Height - image.Height - gap);
+                }
+                else if (imagePositionSet)
+                {
+                    at = new Point(area.Right - image.Width, area.Top + (area.Height - image.Height) / 2);
+                    area.Width = Math.Max(0, area.Width - image.Width - gap);
+                }
+                else
+                {
+                    at = new Point(area.Left, area.Top + (area.Height - image.Height) / 2);
+                    area.X += image.Width + gap;
+                    area.Width = Math.Max(0, area.Width - image.Width - gap);
+                }
+                e.Graphics.DrawImage(image, at.X, at.Y, image.Width, image.Height);
+            }
+
+            // Graphics.DrawString: Mono's TextRenderer fills the area black.
+            string text = Text;
+            using (var format = TextFormat())
+            using (var brush = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+            {
+                var regions = new List<KeyValuePair<Region, string>>();
+                foreach (var link in markupLinks)
+                {
+                    if (link.Length <= 0 || link.Start + link.Length > text.Length)
+                    {
+                        continue;
+                    }
+                    format.SetMeasurableCharacterRanges(new[] { new CharacterRange(link.Start, link.Length) });
+                    Region[] measured = e.Graphics.MeasureCharacterRanges(text, Font, area, format);
+                    if (measured.Length > 0)
+                    {
+                        regions.Add(new KeyValuePair<Region, string>(measured[0], link.HRef));
+                    }
+                }
+                linkRegions = regions;
+
+                Region clip = e.Graphics.Clip;
+                foreach (var region in regions)
+                {
+                    e.Graphics.ExcludeClip(region.Key);
+                }
+                e.Graphics.DrawString(text, Font, brush, area, format);
+                e.Graphics.Clip = clip;
+                if (regions.Count > 0)
+                {
+                    using (var linkFont = new Font(Font, Font.Style | FontStyle.Underline))
+                    using (var linkBrush = new SolidBrush(Enabled ? LinkColor : DisabledLinkColor))
+                    {
+                        foreach (var region in regions)
+                        {
+                            e.Graphics.Clip = region.Key;
+                            e.Graphics.DrawString(text, linkFont, linkBrush, area, format);
+                        }
+                    }
+                    e.Graphics.Clip = clip;
+                }
+            }
+        }
+
+        private string LinkAt(Point point)
+        {
+            if (linkRegions != null)
+            {
+                foreach (var region in linkRegions)
+                {
+                    if (region.Key.IsVisible(point))
+                    {
+                        return region.Value;
+                    }
+                }
+            }
+            return null;
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            Cursor = LinkAt(e.Location) != null ? Cursors.Hand : Cursors.Default;
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            string href = e.Button == MouseButtons.Left ? LinkAt(e.Location) : null;
+            if (href != null)
+            {
+                MarkupLinkClick?.Invoke(this, new MarkupLinkClickEventArgs(href));
+            }
+        }
+
+        private StringFormat TextFormat()
+        {
+            var format = new StringFormat { Trimming = StringTrimming.None };
+            int value = (int)TextAlign;
+            int row = value < 16 ? 0 : value < 256 ? 1 : 2;
+            int column = value >> (4 * row);
+            format.Alignment = column == 1 ? StringAlignment.Near : column == 2 ? StringAlignment.Center : StringAlignment.Far;
+            format.LineAlignment = row == 0 ? StringAlignment.Near : row == 1 ? StringAlignment.Center : StringAlignment.Far;
+            return format;
         }
 
         /// <summary>Vertical alignment of the text (centred by default).</summary>
@@ -71,8 +189,14 @@ namespace DevComponents.DotNetBar
             set
             {
                 textLineAlignment = value;
-                TextAlign = value == StringAlignment.Near ? ContentAlignment.TopLeft
-                    : value == StringAlignment.Far ? ContentAlignment.BottomLeft : ContentAlignment.MiddleLeft;
+                // ContentAlignment: one bit per cell, rows of three (top, middle, bottom).
+                int column = (int)TextAlign;
+                while (column > 4)
+                {
+                    column >>= 4;
+                }
+                int row = value == StringAlignment.Near ? 0 : value == StringAlignment.Far ? 8 : 4;
+                TextAlign = (ContentAlignment)(column << row);
             }
         }
 
@@ -103,6 +227,9 @@ namespace DevComponents.DotNetBar
         public Color SingleLineColor { get; set; }
 
         private eImagePosition imagePosition;
+        private bool imagePositionSet;
+        private readonly List<Markup.Link> markupLinks = new List<Markup.Link>();
+        private List<KeyValuePair<Region, string>> linkRegions;
         private StringAlignment textLineAlignment = StringAlignment.Center;
     }
 
