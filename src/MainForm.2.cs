@@ -69,6 +69,7 @@ namespace WikiRobot
                 {
                     foreach (string batch in batches)
                         db.ExecuteStoreCommand(String.Concat("DELETE FROM sites WHERE [SiteID] IN (", batch, ")"));
+                    sitesToDelete.ForEach(db.Detach);
                 }
 
                 Tools.mainForm.Invoke(new Action(() => { refreshProjects(null); }));

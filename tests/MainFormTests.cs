@@ -171,6 +171,26 @@ namespace WikiRobot.Tests
         }
 
         [Fact]
+        public void RemovingAProjectWorksAfterRemoveBlacklistedSites()
+        {
+            OptionsUi.Run(() =>
+            {
+                MainForm form = fixture.Form;
+                projects project = fixture.AddProjectRow("Blacklisted sites");
+                SiteSteps.AddSite(form, project, "http://www.listed-wiki.example/wikka.php", 1);
+                SiteSteps.AddSite(form, project, "http://kept-wiki.example/wikka.php", 1);
+                form.db.ExecuteStoreCommand("INSERT INTO blacklist (DomainID, URL) VALUES ({0}, 'listed-wiki.example')", Guid.NewGuid());
+                form.projects.SelectObject(project);
+                Call(form, "removeBlacklistedSitesButton_Click", null, EventArgs.Empty);
+
+                Call(form, "_deleteProject", false);
+
+                Assert.Equal(0, new DatabaseEntities().projects.Count(p => p.ProjectID == project.ProjectID));
+                Assert.Empty(SiteSteps.SiteURLs(project));
+            });
+        }
+
+        [Fact]
         public void RemoveAllLeavesNoProject()
         {
             Run(() =>
