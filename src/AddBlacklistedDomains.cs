@@ -147,10 +147,10 @@ namespace WikiRobot
             var addedDomains = 0;
             var skippedDomains = 0;
 
-            // Only the whole text is trimmed. Lines are split on CRLF with empty entries kept, so
+            // Only the whole text is trimmed. Lines are split on CRLF or LF with empty entries kept, so
             // a blank line in the middle is passed on like any other line, and
             // addBlacklistedDomainToDatabase decides whether to accept it.
-            var domains = domainsInput.Text.Trim().Split(new[] {"\r\n"}, StringSplitOptions.None);
+            var domains = domainsInput.Text.Trim().Split(new[] {"\r\n", "\n"}, StringSplitOptions.None);
             // Duplicates are removed before any database work, so a repeated line is never counted
             // as skipped.
             domains = removeDuplicates(domains);

@@ -113,12 +113,12 @@ namespace WikiRobot.Tests
         public void ScrapingFillsTheContentAndFallsBackToTheSecondSource()
         {
             // No article anywhere for the first keyword; the first source has some for the second.
-            scrape("xyzzy\r\ngarden tools");
+            scrape("xyzzy\ngarden tools");
             Assert.Empty(shownMessages);
             Assert.Equal(article("garden tools", contentTitle, false), content);
 
             // The first source has none for either keyword; GoArticles has some for the second.
-            scrape("xyzzy\r\nrare topic");
+            scrape("xyzzy\nrare topic");
             Assert.Empty(shownMessages);
             Assert.Equal(article("rare topic", contentTitle, true), content);
         }

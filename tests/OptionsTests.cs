@@ -146,7 +146,7 @@ namespace WikiRobot.Tests
                 OptionsUi.WhenShown<AddBlacklistedDomains>(dialog =>
                 {
                     OptionsUi.Get<TextBoxX>(dialog, "domainsInput").Text =
-                        "http://www.text-" + tag + ".example/a/b\r\ntext2-" + tag + ".example\r\ntext2-" + tag + ".example";
+                        "http://www.text-" + tag + ".example/a/b\ntext2-" + tag + ".example\ntext2-" + tag + ".example";
                     OptionsUi.Call(dialog, "buttonOK_Click", null, EventArgs.Empty);
                 });
                 OptionsUi.Call(form, "addDomainsToBlacklist_Click", null, EventArgs.Empty);

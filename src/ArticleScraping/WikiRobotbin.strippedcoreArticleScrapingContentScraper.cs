@@ -34,10 +34,10 @@ namespace WikiRobot.ArticleScraping
 		{
             if (scrapeKeywords.Text != string.Empty)
             {
-                // Splitting on "\r\n" with StringSplitOptions.None keeps blank lines, so
+                // Splitting on "\r\n" or "\n" with StringSplitOptions.None keeps blank lines, so
                 // "a\r\n\r\nb" gives {"a", "", "b"}, and the empty entry is passed on as a
                 // keyword.
-                string[] tabsArray = scrapeKeywords.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+                string[] tabsArray = scrapeKeywords.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
                 // IsBackground lets the application exit without waiting for the scrape, and the
                 // array is passed as the thread's object argument.
                 new Thread(startScraping) { IsBackground = true }.Start(tabsArray);
