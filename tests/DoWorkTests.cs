@@ -269,6 +269,22 @@ namespace WikiRobot.Tests
         }
 
         [Fact]
+        public void PostToTheMacOSWikiSendsATitleWithAnAmpersand()
+        {
+            Handlers.ResetWikis();
+            sites macOS = addSite("http://127.0.0.1/macos/groups/seo/");
+            using (var db = new DatabaseEntities())
+            {
+                db.projects.Where(p => p.ProjectID == project).First().ContentTitle = "Tools & tips";
+                db.SaveChanges();
+            }
+            loadSettings();
+
+            Assert.Equal(new[] { 1, 0 }, run((w, finished) => w.post(new[] { macOS }, 10, finished)));
+            Assert.Contains("<h1 class=\"entry-title\">Tools &amp; tips</h1>", new System.Net.WebClient().DownloadString(reload(macOS).PostURL));
+        }
+
+        [Fact]
         public void TemplateMatcherTellsWikkaAndMacOSUrls()
         {
             Assert.Equal(TemplateMatcher.PLATFORM_WIKKAWIKI, TemplateMatcher.identifyPlatformBasedOnUrl("http://127.0.0.1/wikka1/"));

@@ -101,7 +101,7 @@ namespace WikiRobot.Platforms
                     }
                     else
                     {
-                        urlPart = getRandomGroupURL(rootURL + "/groups/");
+                        urlPart = getRandomGroupURL(rootURL + "groups/");
                     }
                 }
 
@@ -131,7 +131,7 @@ namespace WikiRobot.Platforms
                                                   <member>
                                                     <name>title</name>
                                                     <value>
-                                                      <string>{titleParsed}</string>
+                                                      <string>{HttpUtility.HtmlEncode(titleParsed)}</string>
                                                     </value>
                                                   </member>
                                                 </struct>
@@ -227,7 +227,7 @@ namespace WikiRobot.Platforms
                                                         <member>
                                                         <name>title</name>
                                                         <value>
-                                                            <string>{titleParsed}</string>
+                                                            <string>{HttpUtility.HtmlEncode(titleParsed)}</string>
                                                         </value>
                                                         </member>
                                                         <member>
