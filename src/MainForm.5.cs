@@ -192,8 +192,8 @@ namespace WikiRobot
             SchedulerResult row = selectedSchedulerJob();
             if (row == null)
                 return;
-            SchedulerLogViewer f = new SchedulerLogViewer(row.JobKey);
-            f.ShowDialog(this);
+            using (SchedulerLogViewer f = new SchedulerLogViewer(row.JobKey))
+                f.ShowDialog(this);
         }
 
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)

@@ -50,6 +50,10 @@ namespace WikiRobot
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                database.Dispose();
+            }
             base.Dispose(disposing);
         }
 

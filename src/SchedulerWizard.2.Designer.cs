@@ -272,7 +272,7 @@ namespace WikiRobot
             this.registrationStartTime.ButtonDropDown.Visible = true;
             this.registrationStartTime.CustomFormat = "HH\':\'mm";
             this.registrationStartTime.DateTimeSelectorVisibility = DevComponents.Editors.DateTimeAdv.eDateTimeSelectorVisibility.TimeSelector;
-            this.registrationStartTime.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.registrationStartTime.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.registrationStartTime.IsPopupCalendarOpen = false;
             this.registrationStartTime.Location = new System.Drawing.Point(460, 26);
             this.registrationStartTime.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];

@@ -185,6 +185,9 @@ namespace WikiRobot.Tests
                     pages.SelectedPage = Field<WizardPage>(wizard, "jobSchedule");
                     Assert.Same(Field<object>(wizard, "registrationOneTime"), Field<ComboBox>(wizard, "registrationRepeat").SelectedItem);
                     Assert.Same(Field<object>(wizard, "postingAfterRegistration"), Field<ComboBox>(wizard, "postingRepeat").SelectedItem);
+                    // The start time shows hours and minutes.
+                    var startTime = Field<DateTimeInput>(wizard, "registrationStartTime");
+                    Assert.Equal(startTime.Value.ToString("HH:mm"), startTime.Text);
                     Call(wizard, "jobWizard_FinishButtonClick", null, new CancelEventArgs());
                 }
             });

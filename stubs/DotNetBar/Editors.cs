@@ -9,7 +9,7 @@ using DevComponents.DotNetBar;
 
 namespace DevComponents.Editors
 {
-    public enum eDateTimePickerFormat { Long, Time }
+    public enum eDateTimePickerFormat { Long, Time, Custom }
 
     /// <summary>An entry of a combo box; it shows its Text.</summary>
     public class ComboItem
@@ -112,29 +112,17 @@ namespace DevComponents.Editors.DateTimeAdv
             get { return new[] { Value }; }
         }
 
-        /// <summary>Long or Time; a CustomFormat, when set, decides the display.</summary>
+        /// <summary>Long, Time, or Custom to show the value in CustomFormat.</summary>
         public new eDateTimePickerFormat Format
         {
             get { return format; }
             set { format = value; ApplyFormat(); }
         }
 
-        public new string CustomFormat
-        {
-            get { return base.CustomFormat; }
-            set { base.CustomFormat = value; ApplyFormat(); }
-        }
-
         private void ApplyFormat()
         {
-            if (!string.IsNullOrEmpty(base.CustomFormat))
-            {
-                base.Format = DateTimePickerFormat.Custom;
-            }
-            else
-            {
-                base.Format = format == eDateTimePickerFormat.Time ? DateTimePickerFormat.Time : DateTimePickerFormat.Long;
-            }
+            base.Format = format == eDateTimePickerFormat.Custom ? DateTimePickerFormat.Custom
+                : format == eDateTimePickerFormat.Time ? DateTimePickerFormat.Time : DateTimePickerFormat.Long;
         }
     }
 }
