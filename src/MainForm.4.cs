@@ -596,7 +596,7 @@ namespace WikiRobot
             // The request of the Options window's login test (Options.3.cs), with the content.
             Tools.rewriteContent("Spinnerchief", text =>
             {
-                string url = "http://api.spinnerchief.com:9001/apikey="
+                string url = "https://api.spinnerchief.com:9001/apikey="
                            + "YOUR_SPINNERCHIEF_API_KEY&username=" + Uri.EscapeDataString(username) + "&password=" + Uri.EscapeDataString(password);
 
                 string response = new System.Net.WebClient().UploadString(url, "POST", Convert.ToBase64String(Encoding.UTF8.GetBytes(text)));

@@ -35,8 +35,8 @@ namespace WikiRobot
                 options.Invoke((MethodInvoker)(() => username = spinnerchiefUsername.Text));
                 options.Invoke((MethodInvoker)(() => password = spinnerchiefPassword.Text));
 
-                string url = "http://api.spinnerchief.com:9001/apikey="
-                           + "YOUR_SPINNERCHIEF_API_KEY&username=" + username + "&password=" + password;
+                string url = "https://api.spinnerchief.com:9001/apikey="
+                           + "YOUR_SPINNERCHIEF_API_KEY&username=" + Uri.EscapeDataString(username) + "&password=" + Uri.EscapeDataString(password);
 
                 string Response = WC.UploadString(url, "POST", Convert.ToBase64String(Encoding.UTF8.GetBytes("This is a test.")));
                 Response = Encoding.UTF8.GetString(Convert.FromBase64String(Response));

@@ -27,7 +27,7 @@ namespace WikiRobot.Tests
         {
             this.fixture = fixture;
             MonoConfiguration.Keep();
-            WikiRobot.StubServer.StubServer.Start(80, 9001);
+            WikiRobot.StubServer.StubServer.Start(80, 9001, 443);
             setOptions("HTTPTimeout", "10");
 
             // A message box runs a modal loop of its own on the UI thread; the timer ticks inside it.
@@ -121,6 +121,11 @@ namespace WikiRobot.Tests
             scrape("xyzzy\nrare topic");
             Assert.Empty(shownMessages);
             Assert.Equal(article("rare topic", contentTitle, true), content);
+
+            // The first keyword's article page has no text: the next keyword is tried.
+            scrape("removed article\ngarden tools");
+            Assert.Empty(shownMessages);
+            Assert.Equal(article("garden tools", contentTitle, false), content);
         }
 
         [Fact]
@@ -162,6 +167,18 @@ namespace WikiRobot.Tests
             lock (messageBoxes) messageBoxes.Clear();
             setOptions(secretOption, secret);
             Run(() => Call(fixture.Form, handler, null, EventArgs.Empty));
+            waitForContentOrMessage(text);
+            Assert.Empty(shownMessages);
+            Assert.Equal(Handlers.Spintax(text), content);
+        }
+
+        [Fact]
+        public void SpinRewriterSendsAPlusSignAndAnAmpersandInTheCredentialsAsTyped()
+        {
+            const string text = "A good test of a big idea.";
+            setContent("Title", text);
+            setOptions("spinRewriterEmail", Handlers.PlusUser, "spinRewriterAPI", Handlers.ReservedKey);
+            Run(() => Call(fixture.Form, "rewriteSpinrewriter_Click", null, EventArgs.Empty));
             waitForContentOrMessage(text);
             Assert.Empty(shownMessages);
             Assert.Equal(Handlers.Spintax(text), content);

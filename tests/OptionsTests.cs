@@ -170,7 +170,8 @@ namespace WikiRobot.Tests
 
         /// <summary>
         /// INDEXIFICATION's client goes through FormPOST, so through the proxy the Options window
-        /// sets: the stand-in server on 127.0.0.1, acting as that proxy.
+        /// sets: the stand-in server on 127.0.0.1, acting as that proxy. Spinnerchief's login test
+        /// goes to the service itself, over HTTPS (the stand-in refuses plain HTTP there).
         /// </summary>
         [Fact]
         public void LoginTestPassesWithTheKnownKeyAndFailsWithAnother()
@@ -206,6 +207,13 @@ namespace WikiRobot.Tests
                 OptionsUi.Select(OptionsUi.Get<FastDataListView>(form, "proxies"), "proxyPort", StubServer.StubServer.Port.ToString());
                 OptionsUi.Call(form, "removeSelectedProxiesToolStripMenuItem_Click", null, EventArgs.Empty);
                 OptionsUi.Call(form, "buttonOK_Click", null, EventArgs.Empty);
+
+                form = OptionsUi.Open();
+                OptionsUi.Get<TextBoxX>(form, "spinnerchiefUsername").Text = Handlers.TestUser;
+                OptionsUi.Get<TextBoxX>(form, "spinnerchiefPassword").Text = Handlers.TestPassword;
+                OptionsUi.Call(form, "spinnerchiefTestLoginButton_Click", null, EventArgs.Empty);
+                Assert.Equal("Spinnerchief Login Successful", OptionsUi.NextMessage().Caption);
+                form.Close();
             });
         }
 
@@ -278,7 +286,7 @@ namespace WikiRobot.Tests
         /// </summary>
         public static void StartStandIn()
         {
-            StubServer.StubServer.Start(80, 9001);
+            StubServer.StubServer.Start(80, 9001, 443);
         }
 
         /// <summary>A new Options window, shown, so its Load handler has filled it.</summary>

@@ -1,10 +1,10 @@
 /*
  * Tries each keyword in turn: it builds a search URL, fetches the result page, picks one hit at
  * random, fetches that article page as Windows-1252 and extracts the title and body. It returns on
- * the first article page that comes back, so later keywords are tried only when a search gives no
- * response, no hits or no article page. Any exception ends the whole loop; it is logged, and the
- * result is returned as it stands. sanitizeArticle flattens the body container's direct children
- * into plain text.
+ * the first article page that comes back with its text container, so later keywords are tried only
+ * when a search gives no response, no hits, no article page or a page without that container.
+ * Any exception ends the whole loop; it is logged, and the result is returned as it stands.
+ * sanitizeArticle flattens the body container's direct children into plain text.
  */
 using System;
 using System.Linq;
@@ -88,14 +88,17 @@ namespace WikiRobot.ArticleScraping
 
                                     element = document.DocumentNode.QuerySelector("body > table > tr > td > div.txt-main");
                                     if (element != null)
+                                    {
                                         // lastly scrape other data from the page particularly the body using the keyword
                                         articleResult.articleBody = Tools.stripTagsCharArray(sanitizeArticle(element, blackListedTagsArticle, true)).Trim();
 
-                                    // Success is reported once the article page has loaded,
-                                    // whether or not the title was found.
-                                    articleResult.returnResult = true;
+                                        // Success is reported once the article's text container
+                                        // is found, whether or not the title was; a page without
+                                        // it moves on to the next keyword.
+                                        articleResult.returnResult = true;
 
-                                    return articleResult ;
+                                        return articleResult ;
+                                    }
                                 }
                             }
                         }

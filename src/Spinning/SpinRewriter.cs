@@ -17,7 +17,7 @@ namespace WikiRobot.Spinning
 {
     public static class SpinRewriter
     {
-        private const string apiURL = "http://www.spinrewriter.com/action/api";
+        private const string apiURL = "https://www.spinrewriter.com/action/api";
 
         public static string sendRequest(string email, string apiKey, string action, string text = null)
         {
@@ -34,9 +34,9 @@ namespace WikiRobot.Spinning
                 request.ReadWriteTimeout = Convert.ToInt32(OptionsValues.getOption("HTTPTimeout")) * 1000;
 
                 UTF8Encoding encoding = new UTF8Encoding();
-                // Only the text parameter is URL-escaped below; email, apiKey and action are
-                // appended exactly as given.
-                string parameters = "email_address=" + email + "&api_key=" + apiKey + "&action=" + action;
+                // The credentials and the text are URL-escaped, so a plus sign or an ampersand in
+                // them arrives as typed; action is one of this class's own names.
+                string parameters = "email_address=" + Uri.EscapeDataString(email) + "&api_key=" + Uri.EscapeDataString(apiKey) + "&action=" + action;
 
                 if(text != null) {
                     parameters += "&text=" + Uri.EscapeDataString(text);

@@ -9,7 +9,9 @@
  *   `h1.article-title` and the text as `div.article-body > p`.
  * Each keyword has 3 to 5 articles made from a small set of paragraphs (the choice computed from the
  * keyword). Keywords in NoArticleKeywords have no article anywhere, and those in
- * GoArticlesOnlyKeywords none on articlesfactory.com, so the scraper's fallback can be tried.
+ * GoArticlesOnlyKeywords none on articlesfactory.com, so the scraper's fallback can be tried. The
+ * articles of RemovedArticleKeywords are listed on articlesfactory.com, but their pages only say
+ * that the article was removed (no text container).
  */
 using System;
 using System.Collections.Generic;
@@ -24,6 +26,7 @@ namespace WikiRobot.StubServer
     {
         public static readonly string[] NoArticleKeywords = { "nothing", "no results", "xyzzy" };
         public static readonly string[] GoArticlesOnlyKeywords = { "rare topic", "goarticles only" };
+        public static readonly string[] RemovedArticleKeywords = { "removed article" };
 
         static readonly string[] articleTitleForms =
         {
@@ -118,6 +121,8 @@ namespace WikiRobot.StubServer
                 string keyword; int n;
                 if (!ArticleFromSlug(m.Groups[1].Value, m.Groups[2].Value, false, out keyword, out n))
                     return new StubResponse(ArticlePage("Not found", "<p>No such article.</p>", charset), "text/html; charset=" + charset) { Status = 404 };
+                if (RemovedArticleKeywords.Contains(keyword))
+                    return new StubResponse(ArticlePage("Article removed - Articles Factory", "<h1>Article removed</h1>\n<p>This article was removed by its author.</p>", charset), "text/html; charset=" + charset);
                 string title = ArticleTitle(keyword, n, false);
                 string[] paragraphs = ArticleParagraphs(keyword, n);
                 html = ArticlePage(title + " - Articles Factory", "<table><tr><td><div class=\"txt-main\">\n"

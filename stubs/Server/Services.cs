@@ -8,6 +8,9 @@
  *   SpinRewriter: e-mail + API key.  Spinnerchief, WordAi, The Best Spinner: user + password.
  *   Indexification, Linklicious, LinkPipeline, Backlinks Indexer: API key.
  *   Big Content Search: user + API key.
+ * SpinRewriter also knows a second account whose e-mail and key hold characters that forms
+ * reserve: e-mail test+wiki@example.com, API key key+&=1.
+ * SpinRewriter and Spinnerchief answer HTTPS only (StubServer.SecureOnly).
  *
  * Spinning answers use a small synonym list: spintax turns each listed word into {word|syn|syn},
  * a rewrite replaces it by its next synonym. Tests can set page ranks (SetPageRank, or GET
@@ -29,6 +32,7 @@ namespace WikiRobot.StubServer
     public static partial class Handlers
     {
         public const string TestUser = "test@example.com", TestPassword = "testpass", TestKey = "testkey";
+        public const string PlusUser = "test+wiki@example.com", ReservedKey = "key+&=1";
 
         static bool GoodUser(string user, string password) { return user == TestUser && password == TestPassword; }
         static bool GoodKey(string key) { return key == TestKey; }
@@ -109,7 +113,7 @@ namespace WikiRobot.StubServer
             StubServer.Route("www.spinrewriter.com", r =>
             {
                 if (r.Path != "/action/api") return new StubResponse("Not found", "text/plain") { Status = 404 };
-                if (!(r["email_address"] == TestUser && GoodKey(r["api_key"])))
+                if (!(r["email_address"] == TestUser && GoodKey(r["api_key"]) || r["email_address"] == PlusUser && r["api_key"] == ReservedKey))
                     return JsonReply(new Dictionary<string, string> { { "status", "ERROR" }, { "response", "Authentication with Spin Rewriter API failed." } });
                 int made = System.Threading.Interlocked.Increment(ref spinRewriterCalls);
                 string action = r["action"], text = r["text"];
@@ -121,7 +125,7 @@ namespace WikiRobot.StubServer
                 return JsonReply(new Dictionary<string, string> { { "status", "ERROR" }, { "response", string.IsNullOrEmpty(text) ? "No text was sent." : "Unknown action: " + action } });
             });
 
-            // Spinnerchief: POST http://api.spinnerchief.com:9001/apikey=..&username=..&password=..[&spintype=1]
+            // Spinnerchief: POST https://api.spinnerchief.com:9001/apikey=..&username=..&password=..[&spintype=1]
             // (parameters in the path), body base64 text; reply base64 of spintax (spintype 1: rewritten text) or of "error=...".
             StubServer.Route("api.spinnerchief.com", r =>
             {

@@ -4,14 +4,18 @@
  * None of them can be reached from here, so this small HTTP server answers for them on this
  * machine: it serves by the Host header (the hosts in the file `hosts` beside it point at
  * 127.0.0.1) and also answers requests sent to it as a proxy (absolute URI in the request line).
- * Each host's answers are computed from the request by the handler registered for it.
+ * Each host's answers are computed from the request by the handler registered for it. Every port
+ * also answers HTTPS (a connection that opens with a TLS handshake), with the certificate that
+ * .ci/tls.sh makes; the hosts in SecureOnly refuse plain HTTP.
  */
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Web;
@@ -23,7 +27,7 @@ namespace WikiRobot.StubServer
         public string Method, Host, Path, Body = "";
         public NameValueCollection Query = new NameValueCollection(), Form = new NameValueCollection();
         public Dictionary<string, string> Headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-        public bool ViaProxy;
+        public bool ViaProxy, Secure;
 
         public string this[string name] { get { return Form[name] ?? Query[name]; } }
 
@@ -66,6 +70,8 @@ namespace WikiRobot.StubServer
         static readonly Dictionary<string, Func<StubRequest, StubResponse>> handlers =
             new Dictionary<string, Func<StubRequest, StubResponse>>(StringComparer.OrdinalIgnoreCase);
         static readonly List<TcpListener> listeners = new List<TcpListener>();
+        public static readonly HashSet<string> SecureOnly = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "www.spinrewriter.com", "api.spinnerchief.com" };
+        static X509Certificate2 certificate;
         public static int Port { get; private set; }
         public static string BaseURL { get { return "http://127.0.0.1:" + Port; } }
 
@@ -75,8 +81,8 @@ namespace WikiRobot.StubServer
         }
 
         // The first port is the main one (80 for the hosts file; 0 picks a free one); services that
-        // name their own port in their URL (Spinnerchief's 9001) are given as further ports. A later
-        // call adds the ports that are not open yet.
+        // name their own port in their URL (Spinnerchief's 9001) and 443 for HTTPS are given as
+        // further ports. A later call adds the ports that are not open yet.
         public static void Start(params int[] ports)
         {
             lock (listeners)
@@ -106,7 +112,7 @@ namespace WikiRobot.StubServer
 
         public static void Main(string[] args)
         {
-            Start(args.Length > 0 ? Array.ConvertAll(args, int.Parse) : new[] { 80, 9001 });
+            Start(args.Length > 0 ? Array.ConvertAll(args, int.Parse) : new[] { 80, 9001, 443 });
             Console.WriteLine("Stand-in server listening on " + BaseURL);
             Thread.Sleep(Timeout.Infinite);
         }
@@ -114,11 +120,24 @@ namespace WikiRobot.StubServer
         static void Serve(TcpClient client)
         {
             using (client)
-            using (NetworkStream stream = client.GetStream())
+            using (Stream plain = client.GetStream())
             {
+                Stream stream = plain;
                 try
                 {
+                    // A TLS connection starts with a handshake record (byte 22).
+                    byte[] first = new byte[1];
+                    bool secure = client.Client.Receive(first, SocketFlags.Peek) == 1 && first[0] == 22;
+                    if (secure)
+                    {
+                        lock (listeners)
+                            if (certificate == null) certificate = new X509Certificate2("/var/lib/wikirobot-tls/stub.pfx", "stub");
+                        var tls = new SslStream(plain);
+                        tls.AuthenticateAsServer(certificate);
+                        stream = tls;
+                    }
                     StubRequest request = Read(stream);
+                    request.Secure = secure;
                     StubResponse response = Dispatch(request);
                     Write(stream, response);
                 }
@@ -190,6 +209,7 @@ namespace WikiRobot.StubServer
                 key = "/" + (segments.Length > 0 ? segments[0] : "");
             }
             lock (handlers) handlers.TryGetValue(key, out handler);
+            if (!request.Secure && SecureOnly.Contains(key)) return new StubResponse("This service answers HTTPS only.", "text/plain") { Status = 403 };
             if (handler == null) return new StubResponse("No such host: " + request.Host + request.Path, "text/plain") { Status = 404 };
             return handler(request);
         }
