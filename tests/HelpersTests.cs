@@ -56,6 +56,44 @@ namespace WikiRobot.Tests
         }
 
         [Fact]
+        public void PageRankOfAnAddressWithItsOwnQueryAndFragment()
+        {
+            Handlers.SetPageRank("http://www.ranked-site.example/page?a=1&b=2#top", 3);
+            Assert.Equal(3, GooglePageRank.GetPageRank("http://www.ranked-site.example/page?a=1&b=2#top"));
+        }
+
+        // 5000 euro signs of three bytes each: chunks of the body end inside a character.
+        static readonly string Euros = new string('\u20ac', 5000);
+
+        [Fact]
+        public void FormPostKeepsACharacterSplitBetweenReads()
+        {
+            Assert.Equal(Euros, new FormPOST().sendRequest(StubServer.StubServer.BaseURL + "/hops/text?repeat=%E2%82%AC&times=5000", null, "GET"));
+        }
+
+        [Fact]
+        public void FormPostGivesTheSessionCookieOfAnEarlierHopAndTheWholeBody()
+        {
+            object session = null;
+            string body = new FormPOST().sendRequest(StubServer.StubServer.BaseURL + "/hops/session?id=s42&repeat=%E2%82%AC&times=5000", ref session, 2, null, "GET");
+
+            Assert.Equal("s42", session);
+            Assert.Equal(Euros, body);
+        }
+
+        [Fact]
+        public void FormPostKeepsAnAddressInTheQuery()
+        {
+            Assert.Equal("http://www.example.com//a", new FormPOST().sendRequest(StubServer.StubServer.BaseURL + "/hops/text?repeat=http://www.example.com//a&times=1", null, "GET"));
+        }
+
+        [Fact]
+        public void FormPostReadingErrorPagesGivesNullWhenNothingAnswers()
+        {
+            Assert.Null(new FormPOST().sendRequest("http://127.0.0.1:1/", null, "GET", null, false, true));
+        }
+
+        [Fact]
         public void HtmlToTextKeepsTheTextOnly()
         {
             string file = Path.GetTempFileName();

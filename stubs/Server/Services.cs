@@ -12,7 +12,8 @@
  * Spinning answers use a small synonym list: spintax turns each listed word into {word|syn|syn},
  * a rewrite replaces it by its next synonym. Tests can set page ranks (SetPageRank, or GET
  * toolbarqueries.google.com/set?url=..&rank=..) and read Backlinks Indexer submissions
- * (BacklinksSubmitted, or GET backlinksindexer.com/submitted).
+ * (BacklinksSubmitted, or GET backlinksindexer.com/submitted). Plain text pages and a redirect that
+ * sets a session cookie are served at http://127.0.0.1/hops/ for the program's HTTP client.
  */
 using System;
 using System.Collections.Generic;
@@ -221,6 +222,21 @@ namespace WikiRobot.StubServer
                 return new StubResponse("<!DOCTYPE html><html><head><title>" + HttpUtility.HtmlEncode(q == null ? "Bing" : q + " - Bing") + "</title></head><body>"
                     + (q == null ? "<form action=\"/search\"><input name=\"q\"></form>" : "<p>Results for " + HttpUtility.HtmlEncode(q) + "</p>")
                     + "<p>Served " + (r.ViaProxy ? "through a proxy" : "directly") + ".</p></body></html>");
+            });
+
+            // Plain pages for the HTTP client (http://127.0.0.1/hops/...): /text?repeat=..&times=.. gives the text
+            // repeated (UTF-8); /session?id=..&.. sets the JSESSIONID cookie to id and redirects to /text with the rest.
+            StubServer.Route("/hops", r =>
+            {
+                if (r.Path == "/hops/session")
+                {
+                    var redirect = StubResponse.Redirect("http://" + r.Headers["Host"] + "/hops/text?repeat=" + Uri.EscapeDataString(r["repeat"] ?? "") + "&times=" + r["times"]);
+                    redirect.Headers.Add("Set-Cookie: JSESSIONID=" + r["id"] + "; path=/");
+                    return redirect;
+                }
+                int times;
+                int.TryParse(r["times"], out times);
+                return Text(string.Concat(Enumerable.Repeat(r["repeat"] ?? "", times)));
             });
         }
     }
