@@ -89,7 +89,8 @@ namespace WikiRobot
             var stp = new SmartThreadPool();
             stp.MaxThreads = 30;
 
-            var itemsCount = proxies.GetItemCount();
+            // The list belongs to the UI thread, so it is read there.
+            var itemsCount = (int) proxies.Invoke(new Func<int>(proxies.GetItemCount));
             for (var i = 0; i < itemsCount; i++)
             {
                 // Passes only the row index, so each check looks its proxy up again when it runs
@@ -122,11 +123,14 @@ namespace WikiRobot
             var index = (int) arrayArgs.GetValue(0);
 
             proxies proxy = null;
+            // The row is read on the UI thread, which owns the list (before taking _padlock,
+            // which updateProxy takes on that thread).
+            var rowProxyID = (string) proxies.Invoke(new Func<string>(() => proxyID.GetStringValue(proxies.GetItem(index).RowObject)));
             // The database context is shared with updateProxy on the UI thread, so this lookup by
             // the row's ProxyID guid is done under _padlock.
             lock (_padlock)
             {
-                var proxyGuid = new Guid(proxyID.GetStringValue(proxies.GetItem(index).RowObject));
+                var proxyGuid = new Guid(rowProxyID);
                 proxy = mainForm.db.proxies.Where(es => es.ProxyID == proxyGuid)
                     .FirstOrDefault();
             }
@@ -262,7 +266,7 @@ namespace WikiRobot
             {
                 // Only the validating path checks the match result and the credential lengths
                 // before building the row.
-                if (m.Success && m.Groups[4].Value.Length <= 100 || m.Groups[5].Value.Length <= 100)
+                if (m.Success && m.Groups[4].Value.Length <= 100 && m.Groups[5].Value.Length <= 100)
                 {
                     try
                     {

@@ -599,21 +599,22 @@ namespace WikiRobot
                 int numberOfSites = 0;
                 int numberOfBadSites = 0;
 
-                System.IO.StreamReader file = new System.IO.StreamReader(loadDomainsFileDialog.FileName);
-
-                while ((line = file.ReadLine()) != null)
+                using (System.IO.StreamReader file = new System.IO.StreamReader(loadDomainsFileDialog.FileName))
                 {
-                    if (this.addBlacklistedDomainToDatabase(line))
+                    while ((line = file.ReadLine()) != null)
                     {
-                        numberOfSites++;
+                        if (this.addBlacklistedDomainToDatabase(line))
+                        {
+                            numberOfSites++;
+                        }
+                        else
+                        {
+                            numberOfBadSites++;
+                        }
                     }
-                    else
-                    {
-                        numberOfBadSites++;
-                    }
-                }
 
-                file.Close();
+                    file.Close();
+                }
 
                 mainForm.db.SaveChanges();
                 refreshBlacklist();
@@ -650,6 +651,7 @@ namespace WikiRobot
             catch (Exception x)
             {
                 Tools.log(x, LogLevel.Info);
+                MessageBoxEx.Show(this, "The domains could not be loaded from the file.", "Blacklisted Domains Report", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -177,11 +177,10 @@ namespace WikiRobot {
                             URL = blockedDomain,
                         };
 
-                        // The duplicate check is a substring match: if any stored URL contains the
-                        // new domain it counts as present, so example.com is skipped when
-                        // sub.example.com is already listed.
+                        // A domain counts as present only when the same domain is stored, as the
+                        // blacklist is matched by whole domain.
                         int found =
-                        (from es in Helpers.Tools.mainForm.db.blacklist where es.URL.Contains(newItem.URL) select es)
+                        (from es in Helpers.Tools.mainForm.db.blacklist where es.URL == newItem.URL select es)
                         .Count();
 
                         if (found == 0) {
