@@ -79,8 +79,9 @@ namespace WikiRobot
             catch (Exception ex)
             {
                 // Any exception, including a failed cast or DELETE, is logged at Info level and
-                // skips endLongAction, which sits last in the try.
+                // ends the long action with a failure message.
                 Tools.log(ex, LogLevel.Info);
+                endLongAction("Removing blacklisted sites failed.");
             }
         }
 

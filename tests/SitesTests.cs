@@ -251,5 +251,31 @@ namespace WikiRobot.Tests
                 Assert.True(Field<Control>(form, "ribbonControl").Enabled);
             });
         }
+
+        [Fact]
+        public void RemoveBlacklistedSitesEndsItsWaitWhenTheDatabaseIsLocked()
+        {
+            Run(() =>
+            {
+                MainForm form = fixture.Form;
+                projects project = selectNewProject("Locked", "http://www.locked-wiki.example/wikka.php");
+                form.db.ExecuteStoreCommand("INSERT INTO blacklist (DomainID, URL) VALUES ({0}, 'locked-wiki.example')", Guid.NewGuid());
+                // Another program holds the database's write lock; the DELETE gives up after a second.
+                using (var other = new System.Data.SQLite.SQLiteConnection(Tools.getDatabaseConnectionString()))
+                {
+                    other.Open();
+                    using (var transaction = other.BeginTransaction())
+                    {
+                        new System.Data.SQLite.SQLiteCommand("DELETE FROM blacklist WHERE 0", other, transaction).ExecuteNonQuery();
+                        form.db.Connection.Open();
+                        ((System.Data.SQLite.SQLiteConnection)((System.Data.Entity.Core.EntityClient.EntityConnection)form.db.Connection).StoreConnection).DefaultTimeout = 1;
+                        try { Call(form, "removeBlacklistedSitesButton_Click", null, EventArgs.Empty); }
+                        finally { form.db.Connection.Close(); }
+                    }
+                }
+                Assert.Equal(new[] { "http://www.locked-wiki.example/wikka.php 1" }, SiteSteps.SiteURLs(project));
+                Assert.True(Field<Control>(form, "ribbonControl").Enabled);
+            });
+        }
     }
 }
