@@ -107,6 +107,7 @@ namespace WikiRobot
                 new WikiRobot.ArticleScraping.ContentScraper();
 
             contentScraper.ShowDialog();
+            contentScraper.Dispose();
         }
 
         private void downloadContentBigContentSearch_Click(object sender, EventArgs e)
@@ -114,6 +115,7 @@ namespace WikiRobot
             Content.BigContentSearchDownload bd = new Content.BigContentSearchDownload();
 
             bd.ShowDialog();
+            bd.Dispose();
         }
     }
 }
