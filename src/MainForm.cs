@@ -605,6 +605,7 @@ namespace WikiRobot
             Regex rx = new Regex(@"((https?)://|(www|ftp)\.)?[a-z0-9-]+(\.?[a-z0-9-]+)+(:[0-9]+)?([/?].*)?");
             MatchCollection matches = rx.Matches(plainSites);
             int index = 0; //this will keep track of successfully added sites
+            bool failed = false;
 
             DataTable dt = Tools.generateDataTable();
 
@@ -682,6 +683,7 @@ namespace WikiRobot
             catch (Exception ex)
             {
                 Tools.log(ex, LogLevel.Info);
+                failed = true;
             }
 
             Tools.mainForm.Invoke(new Action(() =>
@@ -689,7 +691,7 @@ namespace WikiRobot
                 this.refreshProjects(null);
             }));
 
-            Tools.mainForm.syncContext.Post(endLongAction, index + " site(s) successfuly added.");
+            Tools.mainForm.syncContext.Post(endLongAction, failed ? "Adding sites failed." : index + " site(s) successfuly added.");
 
 
         }
@@ -703,7 +705,7 @@ namespace WikiRobot
         }
         private void executeCopySitesToProject(Object args)
         {
-
+            bool failed = false;
             try
             {
                 Array arguments = new object[4];
@@ -738,9 +740,10 @@ namespace WikiRobot
             catch (Exception ex)
             {
                 Tools.log(ex, LogLevel.Info);
+                failed = true;
             }
 
-            syncContext.Post(endLongAction, "Site(s) successfuly copied.");
+            syncContext.Post(endLongAction, failed ? "Copying sites failed." : "Site(s) successfuly copied.");
 
         }
         private DataTable addSitesToDataTable(Guid projectID, IList sites, int excludeValue, HashSet<String> sitesHashList)
