@@ -762,15 +762,19 @@ namespace WikiRobot
             }
             else
             {
-                int c = this.wikiBaseListView.GetItemCount();
-                for (int i = 0; i < c; i++)
+                // Runs on the copy's thread: the list is read on the window's thread.
+                this.Invoke(new Action(() =>
                 {
-                    WikiBaseResult site = (WikiBaseResult)this.wikiBaseListView.GetItem(i).RowObject;
-                    if (!Tools.isSiteDuplicate(site.URL, sitesHashList, excludeValue))
+                    int c = this.wikiBaseListView.GetItemCount();
+                    for (int i = 0; i < c; i++)
                     {
-                        this.addRowToTable(ref dt, projectID, site.URL, site.Platform, site.PageRank, site.DoFollow, site.Captcha);
+                        WikiBaseResult site = (WikiBaseResult)this.wikiBaseListView.GetItem(i).RowObject;
+                        if (!Tools.isSiteDuplicate(site.URL, sitesHashList, excludeValue))
+                        {
+                            this.addRowToTable(ref dt, projectID, site.URL, site.Platform, site.PageRank, site.DoFollow, site.Captcha);
+                        }
                     }
-                }
+                }));
             }
 
             return dt;
