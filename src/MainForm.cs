@@ -412,6 +412,7 @@ namespace WikiRobot
 
             if (!this.emailTestInProgress)
             {
+                this.emailTestInProgress = true;
                 Thread mythread = new Thread(this.testMailBackground);
                 mythread.IsBackground = true;
                 mythread.Start();
@@ -428,7 +429,7 @@ namespace WikiRobot
                     MessageBoxEx.Show(Tools.mainForm, "Please enter Incoming Pop Server in \"E-mail Settings\".",
                     "E-mail Settings Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }));
-
+                this.emailTestInProgress = false;
                 return;
             }
             if (this.emailPopPort.Text == "")
@@ -438,7 +439,7 @@ namespace WikiRobot
                     MessageBoxEx.Show(Tools.mainForm, "Please enter Incoming Pop Port in \"E-mail Settings\".",
                     "E-mail Settings Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }));
-
+                this.emailTestInProgress = false;
                 return;
             }
             if (this.emailUsername.Text == "")
@@ -448,6 +449,7 @@ namespace WikiRobot
                     MessageBoxEx.Show(Tools.mainForm, "Please enter Username in \"E-mail Settings\".",
                     "E-mail Settings Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }));
+                this.emailTestInProgress = false;
                 return;
             }
             if (this.emailPassword.Text == "")
@@ -457,6 +459,7 @@ namespace WikiRobot
                     MessageBoxEx.Show(Tools.mainForm, "Please enter Password in \"E-mail Settings\".",
                     "E-mail Settings Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }));
+                this.emailTestInProgress = false;
                 return;
             }
 
@@ -468,7 +471,6 @@ namespace WikiRobot
                     string emailPasswordText = this.emailPassword.Text.Trim();
                     Tools.fixHotmailCredentials(this.emailAddress.Text.Trim(), ref emailUsernameText);
 
-                    this.emailTestInProgress = true;
                     this.postToStatusbar("Testing e-mail login, please wait...", 2);
 
                     popClient.Connect(this.emailPopServer.Text.Trim(), Convert.ToInt32(this.emailPopPort.Text.Trim()), this.emailUseSSL.Checked);
