@@ -7,6 +7,7 @@
 
 using System;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
@@ -36,7 +37,8 @@ namespace WikiRobot
 		private void addProjectOK_Click(object sender, EventArgs e)
 		{
             url = URLTextBox.Text.Trim();
-            if (!url.Contains("http://") && !url.Contains("https://"))
+            // Only an address that does not start with a scheme (a port number is no scheme) gets http://.
+            if (!Regex.IsMatch(url, @"^[a-z][a-z0-9+.-]*:(?!\d)", RegexOptions.IgnoreCase))
             {
                 url = "http://" + url;
             }
