@@ -79,8 +79,9 @@ namespace WikiRobot
             catch (Exception ex)
             {
                 // Any exception, including a failed cast or DELETE, is logged at Info level and
-                // skips endLongAction, which sits last in the try.
+                // ends the long action with a failure message.
                 Tools.log(ex, LogLevel.Info);
+                endLongAction("Removing blacklisted sites failed.");
             }
         }
 
@@ -106,6 +107,7 @@ namespace WikiRobot
                 new WikiRobot.ArticleScraping.ContentScraper();
 
             contentScraper.ShowDialog();
+            contentScraper.Dispose();
         }
 
         private void downloadContentBigContentSearch_Click(object sender, EventArgs e)
@@ -113,6 +115,7 @@ namespace WikiRobot
             Content.BigContentSearchDownload bd = new Content.BigContentSearchDownload();
 
             bd.ShowDialog();
+            bd.Dispose();
         }
     }
 }

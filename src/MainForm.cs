@@ -412,6 +412,7 @@ namespace WikiRobot
 
             if (!this.emailTestInProgress)
             {
+                this.emailTestInProgress = true;
                 Thread mythread = new Thread(this.testMailBackground);
                 mythread.IsBackground = true;
                 mythread.Start();
@@ -428,7 +429,7 @@ namespace WikiRobot
                     MessageBoxEx.Show(Tools.mainForm, "Please enter Incoming Pop Server in \"E-mail Settings\".",
                     "E-mail Settings Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }));
-
+                this.emailTestInProgress = false;
                 return;
             }
             if (this.emailPopPort.Text == "")
@@ -438,7 +439,7 @@ namespace WikiRobot
                     MessageBoxEx.Show(Tools.mainForm, "Please enter Incoming Pop Port in \"E-mail Settings\".",
                     "E-mail Settings Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }));
-
+                this.emailTestInProgress = false;
                 return;
             }
             if (this.emailUsername.Text == "")
@@ -448,6 +449,7 @@ namespace WikiRobot
                     MessageBoxEx.Show(Tools.mainForm, "Please enter Username in \"E-mail Settings\".",
                     "E-mail Settings Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }));
+                this.emailTestInProgress = false;
                 return;
             }
             if (this.emailPassword.Text == "")
@@ -457,6 +459,7 @@ namespace WikiRobot
                     MessageBoxEx.Show(Tools.mainForm, "Please enter Password in \"E-mail Settings\".",
                     "E-mail Settings Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }));
+                this.emailTestInProgress = false;
                 return;
             }
 
@@ -468,7 +471,6 @@ namespace WikiRobot
                     string emailPasswordText = this.emailPassword.Text.Trim();
                     Tools.fixHotmailCredentials(this.emailAddress.Text.Trim(), ref emailUsernameText);
 
-                    this.emailTestInProgress = true;
                     this.postToStatusbar("Testing e-mail login, please wait...", 2);
 
                     popClient.Connect(this.emailPopServer.Text.Trim(), Convert.ToInt32(this.emailPopPort.Text.Trim()), this.emailUseSSL.Checked);
@@ -605,6 +607,7 @@ namespace WikiRobot
             Regex rx = new Regex(@"((https?)://|(www|ftp)\.)?[a-z0-9-]+(\.?[a-z0-9-]+)+(:[0-9]+)?([/?].*)?");
             MatchCollection matches = rx.Matches(plainSites);
             int index = 0; //this will keep track of successfully added sites
+            bool failed = false;
 
             DataTable dt = Tools.generateDataTable();
 
@@ -682,6 +685,7 @@ namespace WikiRobot
             catch (Exception ex)
             {
                 Tools.log(ex, LogLevel.Info);
+                failed = true;
             }
 
             Tools.mainForm.Invoke(new Action(() =>
@@ -689,7 +693,7 @@ namespace WikiRobot
                 this.refreshProjects(null);
             }));
 
-            Tools.mainForm.syncContext.Post(endLongAction, index + " site(s) successfuly added.");
+            Tools.mainForm.syncContext.Post(endLongAction, failed ? "Adding sites failed." : index + " site(s) successfuly added.");
 
 
         }
@@ -703,7 +707,7 @@ namespace WikiRobot
         }
         private void executeCopySitesToProject(Object args)
         {
-
+            bool failed = false;
             try
             {
                 Array arguments = new object[4];
@@ -738,9 +742,10 @@ namespace WikiRobot
             catch (Exception ex)
             {
                 Tools.log(ex, LogLevel.Info);
+                failed = true;
             }
 
-            syncContext.Post(endLongAction, "Site(s) successfuly copied.");
+            syncContext.Post(endLongAction, failed ? "Copying sites failed." : "Site(s) successfuly copied.");
 
         }
         private DataTable addSitesToDataTable(Guid projectID, IList sites, int excludeValue, HashSet<String> sitesHashList)
@@ -759,15 +764,19 @@ namespace WikiRobot
             }
             else
             {
-                int c = this.wikiBaseListView.GetItemCount();
-                for (int i = 0; i < c; i++)
+                // Runs on the copy's thread: the list is read on the window's thread.
+                this.Invoke(new Action(() =>
                 {
-                    WikiBaseResult site = (WikiBaseResult)this.wikiBaseListView.GetItem(i).RowObject;
-                    if (!Tools.isSiteDuplicate(site.URL, sitesHashList, excludeValue))
+                    int c = this.wikiBaseListView.GetItemCount();
+                    for (int i = 0; i < c; i++)
                     {
-                        this.addRowToTable(ref dt, projectID, site.URL, site.Platform, site.PageRank, site.DoFollow, site.Captcha);
+                        WikiBaseResult site = (WikiBaseResult)this.wikiBaseListView.GetItem(i).RowObject;
+                        if (!Tools.isSiteDuplicate(site.URL, sitesHashList, excludeValue))
+                        {
+                            this.addRowToTable(ref dt, projectID, site.URL, site.Platform, site.PageRank, site.DoFollow, site.Captcha);
+                        }
                     }
-                }
+                }));
             }
 
             return dt;
