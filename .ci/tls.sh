@@ -10,8 +10,9 @@ cd "$(dirname "$0")/.."
 root=/var/lib/wikirobot-tls
 mkdir -p "$root"
 if [ ! -f "$root/stub.pfx" ]; then
+    # A subject of its own each time: Mono's store files certificates by subject.
     names=$( (sed 's/^/DNS:/' stubs/Server/hosts; echo IP:127.0.0.1) | grep -v '^DNS:$' | paste -sd, -)
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=WikiRobot stand-in server" \
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=WikiRobot stand-in server $(date +%s)" \
         -addext "subjectAltName=$names" -keyout "$root/stub.key" -out "$root/stub.crt" 2>/dev/null
     # Mono's PKCS#12 reader takes the older 3DES/SHA-1 form.
     openssl pkcs12 -export -in "$root/stub.crt" -inkey "$root/stub.key" -out "$root/stub.pfx" -passout pass:stub \
