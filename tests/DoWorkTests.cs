@@ -163,30 +163,35 @@ namespace WikiRobot.Tests
 
         /// <summary>
         /// Runs a job on a shown DoWork window and waits for its end, letting the window update;
-        /// returns the numbers of sites done and failed.
+        /// returns the numbers of sites done and failed. The window lives on the tests' one UI
+        /// thread (MainWindowFixture.Run), as the program's windows share one: under Mono, the
+        /// first thread that uses Windows Forms receives every SynchronizationContext post.
         /// </summary>
         private static int[] run(Action<DoWork, Action<int, int>> job)
         {
             var result = new int[] { -1, -1 };
             var done = new ManualResetEvent(false);
-            using (var window = new DoWork())
+            MainWindowFixture.Run(() =>
             {
-                window.Show();
-                job(window, (ok, failed) =>
+                using (var window = new DoWork())
                 {
-                    result[0] = ok;
-                    result[1] = failed;
-                    done.Set();
-                });
-                DateTime limit = DateTime.Now.AddSeconds(120);
-                while (!done.WaitOne(20) && DateTime.Now < limit)
-                {
+                    window.Show();
+                    job(window, (ok, failed) =>
+                    {
+                        result[0] = ok;
+                        result[1] = failed;
+                        done.Set();
+                    });
+                    DateTime limit = DateTime.Now.AddSeconds(120);
+                    while (!done.WaitOne(20) && DateTime.Now < limit)
+                    {
+                        Application.DoEvents();
+                    }
                     Application.DoEvents();
+                    Assert.True(done.WaitOne(0), "the job did not end");
+                    window.Close();
                 }
-                Application.DoEvents();
-                Assert.True(done.WaitOne(0), "the job did not end");
-                window.Close();
-            }
+            });
             return result;
         }
 

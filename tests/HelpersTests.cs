@@ -18,7 +18,7 @@ namespace WikiRobot.Tests
         public HelpersTests(MainWindowFixture fixture)
         {
             MonoConfiguration.Keep();
-            StubServer.StubServer.Start(80, 9001);
+            StubServer.StubServer.Start(80, 9001, 443);
             OptionsValues.populateOptionsValues();
         }
 

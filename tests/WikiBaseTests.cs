@@ -25,7 +25,7 @@ namespace WikiRobot.Tests
         [Fact]
         public void UpdateCheckFillsTheListAndTheTrialBarShows()
         {
-            StubServer.StubServer.Start(80, 9001);
+            StubServer.StubServer.Start(80, 9001, 443);
             MainForm form = fixture.Form;
             Run(() =>
             {
