@@ -37,10 +37,10 @@ namespace WikiRobot.ArticleScraping
                 // Splitting on "\r\n" or "\n" with StringSplitOptions.None keeps blank lines, so
                 // "a\r\n\r\nb" gives {"a", "", "b"}, and the empty entry is passed on as a
                 // keyword.
-                string[] tabsArray = scrapeKeywords.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
+                string[] keywords = scrapeKeywords.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
                 // IsBackground lets the application exit without waiting for the scrape, and the
                 // array is passed as the thread's object argument.
-                new Thread(startScraping) { IsBackground = true }.Start(tabsArray);
+                new Thread(startScraping) { IsBackground = true }.Start(keywords);
                 
                 Tools.mainForm.postToStatusbar("Scraping content, please wait...", 2);
                 this.Close();
