@@ -1,7 +1,7 @@
 namespace WikiRobot.Helpers
 {
     /// <summary>
-    /// Message codes written to the site logs (logs.MessageID) and shown through messageList.
+    /// Message codes written to the site logs (logs.ConstantID) and shown through messageList.
     /// </summary>
     public static class Constants
     {

@@ -15,9 +15,9 @@ namespace WikiRobot.Helpers
     public static partial class Tools
     {
         /// <summary>Platform numbers (sites.Platform) of the platforms that register an account.</summary>
-        private static readonly int[] registrationPlatforms = { 1 };    // WikkaWiki
+        private static readonly int[] registrationPlatforms = { TemplateMatcher.PLATFORM_WIKKAWIKI };
         /// <summary>Platform numbers of the platforms that post without an account.</summary>
-        private static readonly int[] noRegistrationPlatforms = { 2 };  // MacOS
+        private static readonly int[] noRegistrationPlatforms = { TemplateMatcher.PLATFORM_MACOS };
 
         /// <summary>The project's sites whose stage (0 registration, 1 posting) has not been done yet.</summary>
         public static sites[] getNotYetSites(Guid projectID, int stage)
