@@ -84,7 +84,7 @@ namespace WikiRobot
             var request = (HttpWebRequest)WebRequest.Create(url);
             request.Timeout = 30000;
             request.ReadWriteTimeout = 30000;
-            using (var response = (HttpWebResponse)request.GetResponse())
+            using (var response = request.GetResponse())
             using (var reader = new StreamReader(response.GetResponseStream()))
                 return reader.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries)
                     .Where(l => l.Trim().Length > 0).ToArray();
