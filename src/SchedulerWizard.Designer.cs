@@ -86,7 +86,7 @@ namespace WikiRobot
         }
 
         private void postingNumberOfTimes_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {
-            this.isNumber(e);
+            this.acceptDigitsOnly(e);
         }
 
         private void postingNumberOfTimes_SelectedIndexChanged(object sender, System.EventArgs e) {

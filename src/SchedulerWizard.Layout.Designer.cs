@@ -200,7 +200,7 @@ namespace WikiRobot
             this.registrationNumberOfTimes.Size = new System.Drawing.Size(112, 20);
             this.registrationNumberOfTimes.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.registrationNumberOfTimes.TabIndex = 3;
-            this.registrationNumberOfTimes.SelectedIndexChanged += new System.EventHandler(this.numberOfTimes_SelectedIndexChanged);
+            this.registrationNumberOfTimes.SelectedIndexChanged += new System.EventHandler(this.registrationNumberOfTimes_SelectedIndexChanged);
             this.registrationNumberOfTimes.TextUpdate += new System.EventHandler(this.registrationNumberOfTimes_TextUpdate);
             this.registrationNumberOfTimes.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.registrationNumberOfTimes_KeyPress);
             // 
