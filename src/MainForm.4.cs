@@ -593,7 +593,7 @@ namespace WikiRobot
             string username = Tools.optionValue("spinnerchiefUsername");
             string password = Tools.optionValue("spinnerchiefPassword");
 
-            // The request of the Options window's login test (Options.3.cs), with the content.
+            // The request of the Options window's login test (Options.ServiceLogins.cs), with the content.
             Tools.rewriteContent("Spinnerchief", text =>
             {
                 string url = "https://api.spinnerchief.com:9001/apikey="
