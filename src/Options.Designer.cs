@@ -32,9 +32,9 @@ namespace WikiRobot
         private DevComponents.DotNetBar.ButtonX buttonCancel;
         private DevComponents.DotNetBar.ButtonX buttonOK;
         private DevComponents.DotNetBar.ButtonX importProxiesButton;
-        private DevComponents.DotNetBar.ButtonX indexificationDailyLimitNButton;
+        private DevComponents.DotNetBar.ButtonX indexificationTestLoginButton;
         private DevComponents.DotNetBar.ButtonX linkliciousTestLoginButton;
-        private DevComponents.DotNetBar.ButtonX linkpipelineDailyLimitButton;
+        private DevComponents.DotNetBar.ButtonX linkPipelineTestLoginButton;
         private DevComponents.DotNetBar.ButtonX loadDomainsFromFile;
         private DevComponents.DotNetBar.ButtonX removeDomainsFromBlacklist;
         private DevComponents.DotNetBar.ButtonX removeProxies;
@@ -229,7 +229,7 @@ namespace WikiRobot
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.RadioButton wordAiRegularAPI;
         private System.Windows.Forms.RadioButton wordAiTuringAPI;
-        private System.Windows.Forms.ToolStripMenuItem markSelectexProxiesAsPrivateToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem markSelectedProxiesAsPrivateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem removeSelectedDomainsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem removeSelectedProxiesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem unmarkSelectedProxiesAsPrivateToolStripMenuItem;
@@ -263,9 +263,9 @@ namespace WikiRobot
             this.buttonCancel = new DevComponents.DotNetBar.ButtonX();
             this.buttonOK = new DevComponents.DotNetBar.ButtonX();
             this.importProxiesButton = new DevComponents.DotNetBar.ButtonX();
-            this.indexificationDailyLimitNButton = new DevComponents.DotNetBar.ButtonX();
+            this.indexificationTestLoginButton = new DevComponents.DotNetBar.ButtonX();
             this.linkliciousTestLoginButton = new DevComponents.DotNetBar.ButtonX();
-            this.linkpipelineDailyLimitButton = new DevComponents.DotNetBar.ButtonX();
+            this.linkPipelineTestLoginButton = new DevComponents.DotNetBar.ButtonX();
             this.loadDomainsFromFile = new DevComponents.DotNetBar.ButtonX();
             this.removeDomainsFromBlacklist = new DevComponents.DotNetBar.ButtonX();
             this.removeProxies = new DevComponents.DotNetBar.ButtonX();
@@ -460,7 +460,7 @@ namespace WikiRobot
             this.panel1 = new System.Windows.Forms.Panel();
             this.wordAiRegularAPI = new System.Windows.Forms.RadioButton();
             this.wordAiTuringAPI = new System.Windows.Forms.RadioButton();
-            this.markSelectexProxiesAsPrivateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.markSelectedProxiesAsPrivateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removeSelectedDomainsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removeSelectedProxiesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.unmarkSelectedProxiesAsPrivateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -670,7 +670,7 @@ namespace WikiRobot
             // groupBox14
             // 
             this.groupBox14.BackColor = System.Drawing.SystemColors.Window;
-            this.groupBox14.Controls.Add(this.linkpipelineDailyLimitButton);
+            this.groupBox14.Controls.Add(this.linkPipelineTestLoginButton);
             this.groupBox14.Controls.Add(this.linkPipelineAPIKey);
             this.groupBox14.Controls.Add(this.labelX7);
             this.groupBox14.Location = new System.Drawing.Point(27, 342);
@@ -679,18 +679,18 @@ namespace WikiRobot
             this.groupBox14.TabIndex = 8;
             this.groupBox14.TabStop = false;
             // 
-            // linkpipelineDailyLimitButton
+            // linkPipelineTestLoginButton
             // 
-            this.linkpipelineDailyLimitButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.linkpipelineDailyLimitButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
-            this.linkpipelineDailyLimitButton.FocusCuesEnabled = false;
-            this.linkpipelineDailyLimitButton.Location = new System.Drawing.Point(261, 47);
-            this.linkpipelineDailyLimitButton.Name = "linkpipelineDailyLimitButton";
-            this.linkpipelineDailyLimitButton.Size = new System.Drawing.Size(75, 23);
-            this.linkpipelineDailyLimitButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.linkpipelineDailyLimitButton.TabIndex = 6;
-            this.linkpipelineDailyLimitButton.Text = "Test Login";
-            this.linkpipelineDailyLimitButton.Click += new System.EventHandler(this.linkpipelineDailyLimitButton_Click);
+            this.linkPipelineTestLoginButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.linkPipelineTestLoginButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+            this.linkPipelineTestLoginButton.FocusCuesEnabled = false;
+            this.linkPipelineTestLoginButton.Location = new System.Drawing.Point(261, 47);
+            this.linkPipelineTestLoginButton.Name = "linkPipelineTestLoginButton";
+            this.linkPipelineTestLoginButton.Size = new System.Drawing.Size(75, 23);
+            this.linkPipelineTestLoginButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.linkPipelineTestLoginButton.TabIndex = 6;
+            this.linkPipelineTestLoginButton.Text = "Test Login";
+            this.linkPipelineTestLoginButton.Click += new System.EventHandler(this.linkPipelineTestLoginButton_Click);
             // 
             // linkPipelineAPIKey
             // 
@@ -804,7 +804,7 @@ namespace WikiRobot
             // groupBox12
             // 
             this.groupBox12.BackColor = System.Drawing.SystemColors.Window;
-            this.groupBox12.Controls.Add(this.indexificationDailyLimitNButton);
+            this.groupBox12.Controls.Add(this.indexificationTestLoginButton);
             this.groupBox12.Controls.Add(this.indexificationAPIKey);
             this.groupBox12.Controls.Add(this.labelX3);
             this.groupBox12.Location = new System.Drawing.Point(27, 82);
@@ -813,18 +813,18 @@ namespace WikiRobot
             this.groupBox12.TabIndex = 2;
             this.groupBox12.TabStop = false;
             // 
-            // indexificationDailyLimitNButton
+            // indexificationTestLoginButton
             // 
-            this.indexificationDailyLimitNButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.indexificationDailyLimitNButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
-            this.indexificationDailyLimitNButton.FocusCuesEnabled = false;
-            this.indexificationDailyLimitNButton.Location = new System.Drawing.Point(261, 47);
-            this.indexificationDailyLimitNButton.Name = "indexificationDailyLimitNButton";
-            this.indexificationDailyLimitNButton.Size = new System.Drawing.Size(75, 23);
-            this.indexificationDailyLimitNButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.indexificationDailyLimitNButton.TabIndex = 6;
-            this.indexificationDailyLimitNButton.Text = "Test Login";
-            this.indexificationDailyLimitNButton.Click += new System.EventHandler(this.indexificationDailyLimitNButton_Click);
+            this.indexificationTestLoginButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.indexificationTestLoginButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+            this.indexificationTestLoginButton.FocusCuesEnabled = false;
+            this.indexificationTestLoginButton.Location = new System.Drawing.Point(261, 47);
+            this.indexificationTestLoginButton.Name = "indexificationTestLoginButton";
+            this.indexificationTestLoginButton.Size = new System.Drawing.Size(75, 23);
+            this.indexificationTestLoginButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.indexificationTestLoginButton.TabIndex = 6;
+            this.indexificationTestLoginButton.Text = "Test Login";
+            this.indexificationTestLoginButton.Click += new System.EventHandler(this.indexificationTestLoginButton_Click);
             // 
             // indexificationAPIKey
             // 

@@ -314,7 +314,7 @@ namespace WikiRobot
             // 
             this.proxiesContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.removeSelectedProxiesToolStripMenuItem,
-            this.markSelectexProxiesAsPrivateToolStripMenuItem,
+            this.markSelectedProxiesAsPrivateToolStripMenuItem,
             this.unmarkSelectedProxiesAsPrivateToolStripMenuItem});
             this.proxiesContextMenu.Name = "proxiesContextMenu";
             this.proxiesContextMenu.Size = new System.Drawing.Size(259, 70);
@@ -326,12 +326,12 @@ namespace WikiRobot
             this.removeSelectedProxiesToolStripMenuItem.Text = "Remove Selected Proxies";
             this.removeSelectedProxiesToolStripMenuItem.Click += new System.EventHandler(this.removeSelectedProxiesToolStripMenuItem_Click);
             // 
-            // markSelectexProxiesAsPrivateToolStripMenuItem
+            // markSelectedProxiesAsPrivateToolStripMenuItem
             // 
-            this.markSelectexProxiesAsPrivateToolStripMenuItem.Name = "markSelectexProxiesAsPrivateToolStripMenuItem";
-            this.markSelectexProxiesAsPrivateToolStripMenuItem.Size = new System.Drawing.Size(258, 22);
-            this.markSelectexProxiesAsPrivateToolStripMenuItem.Text = "Mark Selected Proxies As Private";
-            this.markSelectexProxiesAsPrivateToolStripMenuItem.Click += new System.EventHandler(this.markSelectexProxiesAsPrivateToolStripMenuItem_Click);
+            this.markSelectedProxiesAsPrivateToolStripMenuItem.Name = "markSelectedProxiesAsPrivateToolStripMenuItem";
+            this.markSelectedProxiesAsPrivateToolStripMenuItem.Size = new System.Drawing.Size(258, 22);
+            this.markSelectedProxiesAsPrivateToolStripMenuItem.Text = "Mark Selected Proxies As Private";
+            this.markSelectedProxiesAsPrivateToolStripMenuItem.Click += new System.EventHandler(this.markSelectedProxiesAsPrivateToolStripMenuItem_Click);
             // 
             // unmarkSelectedProxiesAsPrivateToolStripMenuItem
             // 
@@ -419,7 +419,7 @@ namespace WikiRobot
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Options";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Options_Load);
             ((System.ComponentModel.ISupportInitialize)(this.optionsTabControl)).EndInit();
             this.optionsTabControl.ResumeLayout(false);
             this.indexingTabControlPanel.ResumeLayout(false);

@@ -341,7 +341,7 @@ namespace WikiRobot
         }
 
         // Handle Indexification login logic
-        private void indexificationDailyLimitNButton_Click(object sender, EventArgs e)
+        private void indexificationTestLoginButton_Click(object sender, EventArgs e)
         {
             runInBackground(indexificationTestLogin, "Logging in to INDEXFICIATION, please wait...");
         }
@@ -424,7 +424,7 @@ namespace WikiRobot
                     MessageBoxEx.Show(options, "There was a problem in communication with Linklicious.me API server.", "Linklicious.me Login Test Failed", MessageBoxButtons.OK, MessageBoxIcon.Error)));
             }
         }
-        private void linkpipelineDailyLimitButton_Click(object sender, EventArgs e)
+        private void linkPipelineTestLoginButton_Click(object sender, EventArgs e)
         {
             runInBackground(linkPipelineTestLogin, "Logging in to LinkPipeline, please wait...");
         }

@@ -748,7 +748,7 @@ namespace WikiRobot
             this.spinRewriterTestLoginButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.spinRewriterTestLoginButton.TabIndex = 6;
             this.spinRewriterTestLoginButton.Text = "Test Login";
-            this.spinRewriterTestLoginButton.Click += new EventHandler(this.spinRewriterTestLogin_Click);
+            this.spinRewriterTestLoginButton.Click += new EventHandler(this.spinRewriterTestLoginButton_Click);
             // 
             // spinRewriterAPI
             // 

@@ -1,6 +1,6 @@
 /*
  * The Options window itself. It opens with every control filled from the rows of the options
- * table (Form1_Load); Save writes them back under the names the program reads them by
+ * table (Options_Load); Save writes them back under the names the program reads them by
  * (buttonOK_Click) and reloads OptionsValues. The Logging and Content tabs fill their controls on
  * their first visit and are saved only once filled. Also here: the tab handlers the designer wires,
  * the proxy list (import from a file, removal, private marks, the buttons that need a selection),
@@ -102,7 +102,7 @@ namespace WikiRobot
             return values.TryGetValue(name, out text) && Int32.TryParse(text, out value) ? value : missing;
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Options_Load(object sender, EventArgs e)
         {
             Dictionary<string, string> values = readOptions();
             string value;
@@ -369,7 +369,7 @@ namespace WikiRobot
             toggleProxyButtons(false);
         }
 
-        private void markSelectexProxiesAsPrivateToolStripMenuItem_Click(object sender, EventArgs e)
+        private void markSelectedProxiesAsPrivateToolStripMenuItem_Click(object sender, EventArgs e)
         {
             setSelectedProxiesPrivate(1);
         }
@@ -476,7 +476,7 @@ namespace WikiRobot
             runInBackground(spinnerchiefTestLogin, "Logging in to Spinnerchief, please wait...");
         }
 
-        private void spinRewriterTestLogin_Click(object sender, EventArgs e)
+        private void spinRewriterTestLoginButton_Click(object sender, EventArgs e)
         {
             runInBackground(spinRewriterTestLogin, "Logging in to SpinRewriter, please wait...");
         }

@@ -117,7 +117,7 @@ namespace WikiRobot.Tests
                 Assert.Equal(-1, OptionsUi.Proxy(dead).Response);
 
                 OptionsUi.Select(list, "proxyPort", working.ToString());
-                OptionsUi.Call(form, "markSelectexProxiesAsPrivateToolStripMenuItem_Click", null, EventArgs.Empty);
+                OptionsUi.Call(form, "markSelectedProxiesAsPrivateToolStripMenuItem_Click", null, EventArgs.Empty);
                 Assert.Equal(1, OptionsUi.Proxy(working).Private);
                 Assert.Equal(1, OptionsValues.proxies.Single(p => p.Port == working).Private);
                 OptionsUi.Call(form, "unmarkSelectedProxiesAsPrivateToolStripMenuItem_Click", null, EventArgs.Empty);
@@ -192,13 +192,13 @@ namespace WikiRobot.Tests
 
                 form = OptionsUi.Open();
                 OptionsUi.Get<TextBoxX>(form, "indexificationAPIKey").Text = Handlers.TestKey;
-                OptionsUi.Call(form, "indexificationDailyLimitNButton_Click", null, EventArgs.Empty);
+                OptionsUi.Call(form, "indexificationTestLoginButton_Click", null, EventArgs.Empty);
                 OptionsUi.Message message = OptionsUi.NextMessage();
                 Assert.Equal("INDEXIFICATION Login Successful", message.Caption);
                 Assert.Equal("Login was successful. Today's remaining links: 500", message.Text);
 
                 OptionsUi.Get<TextBoxX>(form, "indexificationAPIKey").Text = "wrongkey";
-                OptionsUi.Call(form, "indexificationDailyLimitNButton_Click", null, EventArgs.Empty);
+                OptionsUi.Call(form, "indexificationTestLoginButton_Click", null, EventArgs.Empty);
                 Assert.Equal("INDEXIFICATION Login Unsuccessful", OptionsUi.NextMessage().Caption);
                 Assert.True(form.Enabled);
 
