@@ -9,7 +9,6 @@
  */
 using System;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace WikiRobot {
@@ -102,7 +101,7 @@ namespace WikiRobot {
         private void bigContentSearchTestLoginButton_Click(object sender, EventArgs e) {
             // The login test runs off the UI thread with a waiting message; the object argument
             // handed to bigContentSearchTestLogin is not read.
-            this.runInBackground(new ParameterizedThreadStart(this.bigContentSearchTestLogin), "Logging in to Big Content Search, please wait...");
+            this.runInBackground(this.bigContentSearchTestLogin, "Logging in to Big Content Search, please wait...");
         }
         private void bigContentSearchTestLogin(Object args) {
             // Invoke calls and message box ownership go through the instance held in

@@ -115,8 +115,7 @@ namespace WikiRobot
          */
         private object checkProxy(object args)
         {
-            Array arrayArgs = new object[1];
-            arrayArgs = (Array) args;
+            var arrayArgs = (Array) args;
 
             // The single element is the row index in the proxies list, queued by
             // testProxiesInBackground.
@@ -210,8 +209,7 @@ namespace WikiRobot
 
         private void updateProxy(object args)
         {
-            Array arrayArgs = new object[2];
-            arrayArgs = (Array) args;
+            var arrayArgs = (Array) args;
 
             var status = (int) arrayArgs.GetValue(0);
             var response = (int) arrayArgs.GetValue(1);

@@ -90,8 +90,7 @@ namespace WikiRobot
 
             if (result != null)
             {
-                object[] resultArray = new object[2];
-                resultArray = (object[])result;
+                object[] resultArray = (object[])result;
                 string text = (string)resultArray.GetValue(0);
 
                 if (text == "Success")
@@ -324,8 +323,7 @@ namespace WikiRobot
         // WordAi uniqueness level slider value changed
         private void wordAiUniquenessLevel_ValueChanged(object sender, EventArgs e)
         {
-            string level = Convert.ToString(wordAiUniquenessLevel.Value);
-            wordAiUniquenessLevelLabel.Text = level;
+            wordAiUniquenessLevelLabel.Text = Convert.ToString(wordAiUniquenessLevel.Value);
         }
 
         // Handle WikiBase links so they are opened correctly
@@ -507,8 +505,8 @@ namespace WikiRobot
 
         private void addDomainsToBlacklist_Click(object sender, EventArgs e)
         {
-            AddBlacklistedDomains mnf = new AddBlacklistedDomains(this);
-            mnf.ShowDialog();
+            AddBlacklistedDomains dialog = new AddBlacklistedDomains(this);
+            dialog.ShowDialog();
         }
 
         // Something has been selected in the list of blacklisted domains Fastdatalistview

@@ -30,7 +30,7 @@ namespace WikiRobot
         /// The "Use proxies for" boxes by action code (the index of Tools.proxyUseCases), as their
         /// toggle methods last received them.
         /// </summary>
-        private readonly bool[] proxiesUse = new bool[10];
+        private readonly bool[] proxiesUse = new bool[Tools.proxyUseCases.Length];
 
         public Options()
         {

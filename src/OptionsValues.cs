@@ -62,14 +62,14 @@ namespace WikiRobot
 
                             foreach (Match match in resultAddress)
                             {
-                                string temp = match.Groups[0].Value;
+                                string address = match.Groups[0].Value;
 
-                                if (!Regex.Match(temp, "http://", RegexOptions.IgnoreCase).Success &&
-                                    !Regex.Match(temp, "https://", RegexOptions.IgnoreCase).Success)
-                                    temp = "http://" + temp;
+                                if (!Regex.Match(address, "http://", RegexOptions.IgnoreCase).Success &&
+                                    !Regex.Match(address, "https://", RegexOptions.IgnoreCase).Success)
+                                    address = "http://" + address;
 
-                                temp = temp.Trim();
-                                pingServices.Add(temp);
+                                address = address.Trim();
+                                pingServices.Add(address);
                             }
                         }
                         else
@@ -226,7 +226,7 @@ namespace WikiRobot
 
             using (var db = new DatabaseEntities())
             {
-                var links = db.projectLinks.Where(links2 => links2.ProjectID == currentProject);
+                var links = db.projectLinks.Where(link => link.ProjectID == currentProject);
 
                 foreach (var link in links)
                 {
