@@ -59,9 +59,9 @@ namespace WikiRobot
 
                 // Slot 0 of the returned Array is cast to List<string> and slot 1 to int; each
                 // batch string is placed inside IN (...).
-                Array placeholder = createBatches(sitesToDelete, 200);
-                List<string> batches = (List<string>) placeholder.GetValue(0);
-                int sitesToDeleteCount = (int) placeholder.GetValue(1);
+                Array batchesAndCount = createBatches(sitesToDelete, 200);
+                List<string> batches = (List<string>) batchesAndCount.GetValue(0);
+                int sitesToDeleteCount = (int) batchesAndCount.GetValue(1);
 
                 // With zero matches no DELETE is sent, but the refresh and endLongAction still
                 // run.

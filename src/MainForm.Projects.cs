@@ -73,26 +73,26 @@ namespace WikiRobot
         /// </summary>
         public void postToStatusbar(string message, int mode)
         {
-            postToStatusbar2(new object[] { message, mode });
+            updateStatusbar(new object[] { message, mode });
         }
 
         public void postToStatusbar(int mode)
         {
-            postToStatusbar2(new object[] { String.Empty, mode });
+            updateStatusbar(new object[] { String.Empty, mode });
         }
 
         /// <summary>Shows the message for the given milliseconds.</summary>
         public void postToStatusbar(string message, int milliseconds, int mode)
         {
-            postToStatusbar2(new object[] { message, mode, milliseconds });
+            updateStatusbar(new object[] { message, mode, milliseconds });
         }
 
         /// <summary>args: object[] { string message, int mode[, int milliseconds] }.</summary>
-        public void postToStatusbar2(object args)
+        public void updateStatusbar(object args)
         {
             if (IsHandleCreated && InvokeRequired)
             {
-                BeginInvoke(new Action<object>(postToStatusbar2), args);
+                BeginInvoke(new Action<object>(updateStatusbar), args);
                 return;
             }
 

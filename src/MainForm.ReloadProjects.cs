@@ -1,6 +1,6 @@
 /*
- * Part of the main ribbon form: two private handlers, ig and ip, each reload the project list by
- * calling refreshProjects with a null argument.
+ * Part of the main ribbon form: two private handlers, reloadProjects and reloadProjectList, each
+ * reload the project list by calling refreshProjects with a null argument.
  */
 using DevComponents.DotNetBar;
 using Manco.Licensing;
@@ -12,12 +12,12 @@ namespace WikiRobot
     {
         public static readonly object _padlock = new object();
 
-        private void ig()
+        private void reloadProjects()
         {
             refreshProjects(null);
         }
 
-        private void ip()
+        private void reloadProjectList()
         {
             refreshProjects(null);
         }

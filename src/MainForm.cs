@@ -38,22 +38,22 @@ namespace WikiRobot
 
             StringBuilder sb = new StringBuilder();
             List<String> result = new List<string>();
-            Guid MyVarCasted;
+            Guid siteID;
             foreach (sites item in list)
             {
                 count++;
-                MyVarCasted = item.SiteID;
+                siteID = item.SiteID;
                 if (count == 1)
                 {
                     sb.Append("'");
-                    sb.Append(MyVarCasted);
+                    sb.Append(siteID);
                     sb.Append("'");
                     continue;
                 }
                 if (count % batchSize == 0)
                 {
                     sb.Append(", '");
-                    sb.Append(MyVarCasted);
+                    sb.Append(siteID);
                     sb.Append("'");
 
                     String temp = sb.ToString();
@@ -66,7 +66,7 @@ namespace WikiRobot
                 else
                 {
                     sb.Append(", '");
-                    sb.Append(MyVarCasted);
+                    sb.Append(siteID);
                     sb.Append("'");
                 }
             }
@@ -162,14 +162,14 @@ namespace WikiRobot
 
         private void registerSubset(sites[] sites)
         {
-            bool postAcceptAvailable = false;
+            bool sitesAvailable = false;
             if (sites != null && sites.Count() > 0)
             {
-                postAcceptAvailable = true;
+                sitesAvailable = true;
                 register(sites);
             }
 
-            if (!postAcceptAvailable)
+            if (!sitesAvailable)
             {
 
                 MessageBoxEx.Show(this, "There are no site candidates to register to! Note that some wiki platforms don't require registration and are skipped in registration list.",
@@ -245,14 +245,14 @@ namespace WikiRobot
 
         private void postSubset(sites[] sites)
         {
-            bool postAcceptAvailable = false;
+            bool sitesAvailable = false;
             if (sites != null && sites.Count() > 0)
             {
-                postAcceptAvailable = true;
+                sitesAvailable = true;
                 post(sites);
             }
 
-            if (!postAcceptAvailable)
+            if (!sitesAvailable)
             {
 
                 MessageBoxEx.Show(this, "There are no site candidates to post to! Note that some wiki platforms require account registration and e-mail confirmation prior to posting.",
@@ -591,13 +591,12 @@ namespace WikiRobot
             beginLongAction("Adding new sites, please wait...");
             Thread myThread = new Thread(_addSitesToProject);
             myThread.IsBackground = true;
-            myThread.Start((object)args);
+            myThread.Start(args);
         }
 
         public void _addSitesToProject(Object args)
         {
-            Array arguments = new object[7];
-            arguments = (Array)args;
+            Array arguments = (Array)args;
 
             string plainSites = (string)arguments.GetValue(0);
             bool platformWhiteList = (bool)arguments.GetValue(1);
@@ -703,15 +702,14 @@ namespace WikiRobot
             beginLongAction("Copying sites, please wait...");
             Thread myThread = new Thread(executeCopySitesToProject);
             myThread.IsBackground = true;
-            myThread.Start((object)args);
+            myThread.Start(args);
         }
         private void executeCopySitesToProject(Object args)
         {
             bool failed = false;
             try
             {
-                Array arguments = new object[4];
-                arguments = (Array)args;
+                Array arguments = (Array)args;
 
                 Guid projectID = (Guid)arguments.GetValue(0);
                 IList sites = (IList)arguments.GetValue(1);
@@ -818,7 +816,7 @@ namespace WikiRobot
             this.schedulerListView.Enabled = false;
             this.wikiBaseListView.Enabled = false;
             this.ribbonControl.Enabled = false;
-            postToStatusbar2(new object[] { message, 1 });
+            updateStatusbar(new object[] { message, 1 });
             HourGlass.Enabled = true;
         }
         private void endLongAction(Object args)
