@@ -111,10 +111,10 @@ namespace WikiRobot
         private System.Windows.Forms.ContextMenuStrip projectsContextMenu;
         private System.Windows.Forms.ToolStripMenuItem renameProjectToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem removeProjectToolStripMenuItem;
-        private System.Windows.Forms.ContextMenuStrip projectsContextMenu2;
+        private System.Windows.Forms.ContextMenuStrip noProjectContextMenu;
         private System.Windows.Forms.ToolStripMenuItem addProjectToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem removeAllProjectsToolStripMenuItem;
-        // Project settings (InitializeComponentPart4 configures most of them)
+        // Project settings (InitializeProjectSettings configures most of them)
         private DevComponents.DotNetBar.SuperTabControl superTabControl1;
         private DevComponents.DotNetBar.SuperTabControl contentTabs;
         private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel1;
@@ -157,7 +157,7 @@ namespace WikiRobot
         private DevComponents.DotNetBar.LabelX importHelp;
         private DevComponents.DotNetBar.ButtonX previewContent;
         private DevComponents.DotNetBar.ButtonX testAccountSettings;
-        private DevComponents.DotNetBar.ButtonX buttonX1;
+        private DevComponents.DotNetBar.ButtonX autoGenerateSettingsButton;
         private DevComponents.DotNetBar.ButtonX chooseDirectoryButton;
         private DevComponents.DotNetBar.ButtonX getContent;
         private DevComponents.DotNetBar.ButtonX rewriteButton;
@@ -224,7 +224,7 @@ namespace WikiRobot
         /// <summary>
         /// Creates the controls and lays out the window: the ribbon on top, the status bar at the
         /// bottom, the projects list (or the scheduler / WikiBase pane) on the left and the project
-        /// tabs (Sites, Project Settings, WikiBase) on the right. InitializeComponentPart4 sets up
+        /// tabs (Sites, Project Settings, WikiBase) on the right. InitializeProjectSettings sets up
         /// most of the project settings controls.
         /// </summary>
         private void InitializeComponent()
@@ -334,7 +334,7 @@ namespace WikiRobot
             this.projectsContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.renameProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removeProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.projectsContextMenu2 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.noProjectContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.addProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removeAllProjectsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.superTabControl1 = new DevComponents.DotNetBar.SuperTabControl();
@@ -379,7 +379,7 @@ namespace WikiRobot
             this.importHelp = new DevComponents.DotNetBar.LabelX();
             this.previewContent = new DevComponents.DotNetBar.ButtonX();
             this.testAccountSettings = new DevComponents.DotNetBar.ButtonX();
-            this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
+            this.autoGenerateSettingsButton = new DevComponents.DotNetBar.ButtonX();
             this.chooseDirectoryButton = new DevComponents.DotNetBar.ButtonX();
             this.getContent = new DevComponents.DotNetBar.ButtonX();
             this.rewriteButton = new DevComponents.DotNetBar.ButtonX();
@@ -628,7 +628,7 @@ namespace WikiRobot
             this.optionsButton.Text = "Options";
             this.optionsButton.Click += new System.EventHandler(this.optionsButton_Click);
             // 
-            // schedulerRibbonPanel, wikiBaseRibbonPanel, filtersRibbonPanel (their jobs add the buttons)
+            // schedulerRibbonPanel, wikiBaseRibbonPanel, filtersRibbonPanel (with their buttons)
             // 
             this.schedulerRibbonPanel.Controls.Add(this.schedulerBar);
             this.schedulerRibbonPanel.Name = "schedulerRibbonPanel";
@@ -979,7 +979,7 @@ namespace WikiRobot
             this.wikiBaseTrialBar.Text = "WikiBase trial: your WikiBase license is not activated. Activate it in Options, WikiBase tab.";
             this.wikiBaseTrialBar.Visible = false;
             // 
-            // superTabControl1 (the Account Settings panel; Part4 adds the other two)
+            // superTabControl1 (the Account Settings panel; InitializeProjectSettings adds the other two)
             // 
             this.superTabControl1.Controls.Add(this.superTabControlPanel1);
             // 
@@ -1074,7 +1074,7 @@ namespace WikiRobot
             this.testMailButton.Text = "Test E-mail Login";
             this.testMailButton.Click += new System.EventHandler(this.testMail);
             // 
-            // settings editor changes and the content panel's help labels (Part4 wires the rest)
+            // settings editor changes and the content panel's help labels (InitializeProjectSettings wires the rest)
             // 
             this.emailAddress.TextChanged += new System.EventHandler(this.projectSettings_Changed);
             this.emailPopServer.TextChanged += new System.EventHandler(this.projectSettings_Changed);
@@ -1172,7 +1172,7 @@ namespace WikiRobot
             this.copyToProjectToolStripMenuItem.Text = "Copy to Another Project";
             this.copyToProjectToolStripMenuItem.Click += new System.EventHandler(this.copyToProjectToolStripMenuItem_Click);
             // 
-            // projectsContextMenu (on a project) and projectsContextMenu2 (on the empty list)
+            // projectsContextMenu (on a project) and noProjectContextMenu (on the empty list)
             // 
             this.projectsContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.renameProjectToolStripMenuItem,
@@ -1184,10 +1184,10 @@ namespace WikiRobot
             this.removeProjectToolStripMenuItem.Name = "removeProjectToolStripMenuItem";
             this.removeProjectToolStripMenuItem.Text = "Remove Project";
             this.removeProjectToolStripMenuItem.Click += new System.EventHandler(this.removeProjectToolStripMenuItem_Click);
-            this.projectsContextMenu2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.noProjectContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.addProjectToolStripMenuItem,
             this.removeAllProjectsToolStripMenuItem});
-            this.projectsContextMenu2.Name = "projectsContextMenu2";
+            this.noProjectContextMenu.Name = "noProjectContextMenu";
             this.addProjectToolStripMenuItem.Name = "addProjectToolStripMenuItem";
             this.addProjectToolStripMenuItem.Text = "Add Project";
             this.addProjectToolStripMenuItem.Click += new System.EventHandler(this.addProject);
@@ -1197,7 +1197,7 @@ namespace WikiRobot
             // 
             // the project settings controls
             // 
-            this.InitializeComponentPart4();
+            this.InitializeProjectSettings();
             this.superTabControlPanel9.TabItem = this.emailSettings;
             // 
             // MainForm

@@ -8,7 +8,7 @@ namespace WikiRobot
 {
     public partial class MainForm : Office2007RibbonForm, ILicenseKeyProvider
     {
-        private void InitializeComponentPart4()
+        private void InitializeProjectSettings()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             // 
@@ -36,7 +36,7 @@ namespace WikiRobot
             // 
             this.superTabControlPanel1.Controls.Add(this.groupPanel4);
             this.superTabControlPanel1.Controls.Add(this.testAccountSettings);
-            this.superTabControlPanel1.Controls.Add(this.buttonX1);
+            this.superTabControlPanel1.Controls.Add(this.autoGenerateSettingsButton);
             this.superTabControlPanel1.Dock = DockStyle.Fill;
             this.superTabControlPanel1.Location = new System.Drawing.Point(0, 28);
             this.superTabControlPanel1.Name = "superTabControlPanel1";
@@ -368,20 +368,20 @@ namespace WikiRobot
             this.testAccountSettings.Text = "Test Account Settings";
             this.testAccountSettings.Click += new System.EventHandler(this.testAccountSettings_Click);
             // 
-            // buttonX1
+            // autoGenerateSettingsButton
             // 
-            this.buttonX1.AccessibleRole = AccessibleRole.PushButton;
-            this.buttonX1.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
-            this.buttonX1.FocusCuesEnabled = false;
-            this.buttonX1.Image = ((System.Drawing.Image)(resources.GetObject("buttonX1.Image")));
-            this.buttonX1.ImageFixedSize = new System.Drawing.Size(24, 24);
-            this.buttonX1.Location = new System.Drawing.Point(530, 19);
-            this.buttonX1.Name = "buttonX1";
-            this.buttonX1.Size = new System.Drawing.Size(180, 40);
-            this.buttonX1.Style = eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX1.TabIndex = 1;
-            this.buttonX1.Text = "Automatically Generate Account Settings";
-            this.buttonX1.Click += new System.EventHandler(this.autoGenerateSettings_Click);
+            this.autoGenerateSettingsButton.AccessibleRole = AccessibleRole.PushButton;
+            this.autoGenerateSettingsButton.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
+            this.autoGenerateSettingsButton.FocusCuesEnabled = false;
+            this.autoGenerateSettingsButton.Image = ((System.Drawing.Image)(resources.GetObject("autoGenerateSettingsButton.Image")));
+            this.autoGenerateSettingsButton.ImageFixedSize = new System.Drawing.Size(24, 24);
+            this.autoGenerateSettingsButton.Location = new System.Drawing.Point(530, 19);
+            this.autoGenerateSettingsButton.Name = "autoGenerateSettingsButton";
+            this.autoGenerateSettingsButton.Size = new System.Drawing.Size(180, 40);
+            this.autoGenerateSettingsButton.Style = eDotNetBarStyle.StyleManagerControlled;
+            this.autoGenerateSettingsButton.TabIndex = 1;
+            this.autoGenerateSettingsButton.Text = "Automatically Generate Account Settings";
+            this.autoGenerateSettingsButton.Click += new System.EventHandler(this.autoGenerateSettings_Click);
             // 
             // accountSettings
             // 

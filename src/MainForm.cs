@@ -557,7 +557,7 @@ namespace WikiRobot
             if (e.Model != null)
                 e.MenuStrip = projectsContextMenu;
             else
-                e.MenuStrip = projectsContextMenu2;
+                e.MenuStrip = noProjectContextMenu;
         }
 
         private void renameProject(object sender, EventArgs e)
