@@ -29,7 +29,7 @@ namespace WikiRobot
         private DevComponents.DotNetBar.Controls.CheckBoxX quickTipsDontShowAgain;
         private DevComponents.DotNetBar.LabelX labelX6;
         private DevComponents.DotNetBar.LabelX labelX3;
-        private DevComponents.DotNetBar.LabelX projectChooserLabel;
+        private DevComponents.DotNetBar.LabelX addProjectTipLabel;
         private DevComponents.DotNetBar.WizardPage wizardPage3;
         private DevComponents.DotNetBar.LabelX labelX7;
         private DevComponents.DotNetBar.LabelX labelX5;
@@ -95,7 +95,7 @@ namespace WikiRobot
             wizardPage2 = new DevComponents.DotNetBar.WizardPage();
             labelX6 = new DevComponents.DotNetBar.LabelX();
             labelX3 = new DevComponents.DotNetBar.LabelX();
-            projectChooserLabel = new DevComponents.DotNetBar.LabelX();
+            addProjectTipLabel = new DevComponents.DotNetBar.LabelX();
             wizardPage3 = new DevComponents.DotNetBar.WizardPage();
             labelX7 = new DevComponents.DotNetBar.LabelX();
             labelX5 = new DevComponents.DotNetBar.LabelX();
@@ -243,7 +243,7 @@ namespace WikiRobot
             wizardPage2.BackColor = Color.Transparent;
             wizardPage2.Controls.Add(labelX6);
             wizardPage2.Controls.Add(labelX3);
-            wizardPage2.Controls.Add(projectChooserLabel);
+            wizardPage2.Controls.Add(addProjectTipLabel);
             wizardPage2.Location = new Point(7, 102);
             wizardPage2.Name = "wizardPage2";
             wizardPage2.PageDescription = "Create a project, add sites, enter project settings";
@@ -274,18 +274,18 @@ namespace WikiRobot
             labelX3.Size = new Size(349, 111);
             labelX3.TabIndex = 4;
             labelX3.WordWrap = true;
-            // projectChooserLabel
-            projectChooserLabel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            projectChooserLabel.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
-            projectChooserLabel.ImagePosition = DevComponents.DotNetBar.eImagePosition.Bottom;
-            projectChooserLabel.Location = new Point(66, 12);
-            projectChooserLabel.Name = "projectChooserLabel";
-            projectChooserLabel.Size = new Size(576, 46);
-            projectChooserLabel.TabIndex = 3;
-            projectChooserLabel.Text = "Before you can start creating links you have to create a project. To do that simp" +
+            // addProjectTipLabel
+            addProjectTipLabel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            addProjectTipLabel.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(238)));
+            addProjectTipLabel.ImagePosition = DevComponents.DotNetBar.eImagePosition.Bottom;
+            addProjectTipLabel.Location = new Point(66, 12);
+            addProjectTipLabel.Name = "addProjectTipLabel";
+            addProjectTipLabel.Size = new Size(576, 46);
+            addProjectTipLabel.TabIndex = 3;
+            addProjectTipLabel.Text = "Before you can start creating links you have to create a project. To do that simp" +
                 "ly click <b>Add Project</b> button in Project Management ribbon.";
-            projectChooserLabel.TextLineAlignment = StringAlignment.Near;
-            projectChooserLabel.WordWrap = true;
+            addProjectTipLabel.TextLineAlignment = StringAlignment.Near;
+            addProjectTipLabel.WordWrap = true;
             // wizardPage3
             wizardPage3.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             wizardPage3.AntiAlias = false;
