@@ -5,7 +5,7 @@
  * group path comes from the site URL or, when an option allows it, from a randomly chosen entry on
  * the site's groups listing. Success is confirmed by finding the title and body in the update
  * reply; the page URL is then recorded and can be pinged and verified. rootURL, urlPart and
- * postURLPart2 are instance state that postContent fills as it runs.
+ * entryUid are instance state that postContent fills as it runs.
  */
 using System;
 using System.Linq;
@@ -29,7 +29,7 @@ namespace WikiRobot.Platforms
         /// Holds the uid from the wiki.addEntry reply; it names the page that wiki.updateEntry
         /// fills in.
         /// </summary>
-        private string postURLPart2 = null;
+        private string entryUid = null;
         private FormPOST fp;
         /// <summary>
         /// Scheme, host and any path before the groups segment; every branch that sets it leaves it
@@ -111,7 +111,7 @@ namespace WikiRobot.Platforms
                     prepareUrlPart();
                     // First call: wiki.addEntry with the literal user string "unauthenticated",
                     // the group path and a struct that holds only the title.
-                    string postContent = $@"<?xml version=""1.0""?>
+                    string addEntryCall = $@"<?xml version=""1.0""?>
                                         <methodCall>
                                           <methodName>wiki.addEntry</methodName>
                                           <params>
@@ -139,7 +139,7 @@ namespace WikiRobot.Platforms
                                             </param>
                                           </params>
                                         </methodCall>";
-                    response = fp.sendRequest(rootURL + postURLPart, site, "POST", postContent);
+                    response = fp.sendRequest(rootURL + postURLPart, site, "POST", addEntryCall);
                 } else
                 {
                     Tools.addLog(site.SiteID, Constants.TEXT_NOGROUPSFOUND);
@@ -170,7 +170,7 @@ namespace WikiRobot.Platforms
                     {
                          doc.LoadXml(response);
 
-                         postURLPart2 = getMemberValue(doc, "uid");
+                         entryUid = getMemberValue(doc, "uid");
                     } catch(Exception)
                     {
                         Tools.addLog(site.SiteID, Constants.TEXT_POSTINGFAILED);
@@ -179,12 +179,12 @@ namespace WikiRobot.Platforms
 
                     // getMemberValue returns string.Empty when the reply has no uid member, so
                     // this catches an addEntry reply without a page id.
-                    if(postURLPart2 == string.Empty) {
+                    if(entryUid == string.Empty) {
                         Tools.addLog(site.SiteID, Constants.TEXT_POSTINGFAILED);
                         return result;
                     }
 
-                    if(!string.IsNullOrEmpty(postURLPart2)) {
+                    if(!string.IsNullOrEmpty(entryUid)) {
                         string body = article.body;
                         // The body goes through the same preparation as the title. If that leaves
                         // it empty, the method stops here, and the page already created by
@@ -201,7 +201,7 @@ namespace WikiRobot.Platforms
                         body = HttpUtility.HtmlEncode(body);
 
                         //editing the page
-                        string newContent = $@"<?xml version=""1.0""?>
+                        string updateEntryCall = $@"<?xml version=""1.0""?>
                                             <methodCall>
                                                 <methodName>wiki.updateEntry</methodName>
                                                 <params>
@@ -212,7 +212,7 @@ namespace WikiRobot.Platforms
                                                 </param>
                                                 <param>
                                                     <value>
-                                                    <string>{postURLPart2}</string>
+                                                    <string>{entryUid}</string>
                                                     </value>
                                                 </param>
                                                 <param>
@@ -242,7 +242,7 @@ namespace WikiRobot.Platforms
                                                 </params>
                                             </methodCall>";
 
-                        string response2 = fp.sendRequest(rootURL + postURLPart, site, "POST", newContent);
+                        string response2 = fp.sendRequest(rootURL + postURLPart, site, "POST", updateEntryCall);
 
                         // When the update reply is null, the method returns 0 without adding a log
                         // entry.
@@ -253,11 +253,11 @@ namespace WikiRobot.Platforms
                                 //http success
                                 Tools.addLog(site.SiteID, Constants.TEXT_POSTINGSUCCESSFUL);
 
-                                var getUrl = getMemberValue(doc, "url");
-                                getUrl = getUrl.Substring(1);
+                                var pagePath = getMemberValue(doc, "url");
+                                pagePath = pagePath.Substring(1);
 
                                 doc.LoadXml(response);
-                                var resultUrl = rootURL + getUrl;
+                                var resultUrl = rootURL + pagePath;
 
                                 Tools.postingSuccessful(site, resultUrl);
 
