@@ -235,7 +235,7 @@ namespace WikiRobot.Platforms
             string response = null;
             Article article = new Article();
             string title = article.title;
-            string post_url = String.Empty;
+            string pageName = String.Empty;
 
             //clean up the form
             fp.clearParams();
@@ -249,9 +249,9 @@ namespace WikiRobot.Platforms
                     Helpers.Tools.addLog(site.SiteID, Constants.TEXT_ARTICLEEMPTY);
                     return success;
                 }
-                post_url = title.Replace(' ', '_');
-                post_url = post_url.Trim();
-                response = fp.sendRequest(rootURL + postURLPart + post_url + "/edit", site, "GET");
+                pageName = title.Replace(' ', '_');
+                pageName = pageName.Trim();
+                response = fp.sendRequest(rootURL + postURLPart + pageName + "/edit", site, "GET");
             }
             catch (Exception ex)
             {
@@ -314,9 +314,7 @@ namespace WikiRobot.Platforms
                 body = PlatformCommons.replaceLinks(body, "[[${1}|${2}]]");
                 fp.addParam("body", Tools.escapeLongDataString(body));
                 fp.addParam("submit", "Store");
-                string response2 = null;
-
-                response2 = fp.sendRequest(rootURL + postURLPart + post_url + "/edit", site, "POST");
+                string response2 = fp.sendRequest(rootURL + postURLPart + pageName + "/edit", site, "POST");
 
                 if (response2 != null)
                 {
@@ -334,18 +332,18 @@ namespace WikiRobot.Platforms
                     Guid id = Guid.Empty;
                     if (errorText2 == null)
                     {
-                        if (PlatformCommons.isContentPresent(post_url, body, response2))
+                        if (PlatformCommons.isContentPresent(pageName, body, response2))
                         {
                             id = Tools.addLog(site.SiteID, Constants.TEXT_POSTINGSUCCESSFUL);
                             Tools.addResponse(response2, id);
                             string url = String.Empty;
                             if (rootURL.Substring(rootURL.Length-1, 1) == "/")
                             {
-                                url = rootURL + postURLPart.Substring(1) + post_url;
+                                url = rootURL + postURLPart.Substring(1) + pageName;
                             }
                             else
                             {
-                                url = rootURL + postURLPart + post_url;
+                                url = rootURL + postURLPart + pageName;
                             }
                             Tools.postingSuccessful(site, url);
 
@@ -353,7 +351,7 @@ namespace WikiRobot.Platforms
                             if (OptionsValues.getOption("pingEnabled") == "1")
                             {
                                 Ping p = new Ping();
-                                p.Send(post_url, url);
+                                p.Send(pageName, url);
                             }
                             //Link verification
                             if (OptionsValues.getOption("linkVerificationAuto") == "1")
@@ -390,7 +388,7 @@ namespace WikiRobot.Platforms
             }
             char[] chars = username.ToCharArray();
             chars[0] = Char.ToUpper(chars[0]);
-            int capitalizeAt = (int)(chars.Length / 2);
+            int capitalizeAt = chars.Length / 2;
             chars[capitalizeAt] = Char.ToUpper(chars[capitalizeAt]);
             return new string(chars);
         }
