@@ -1,7 +1,5 @@
 using System;
-using System.Security.Permissions;
 using System.Text;
-using System.Web;
 
 namespace WikiRobot.Indexing
 {
