@@ -50,7 +50,7 @@ namespace WikiRobot
 			this.OKButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
 			this.OKButton.TabIndex = 28;
 			this.OKButton.Text = "OK";
-			this.OKButton.Click += new System.EventHandler(this.addProjectOK_Click);
+			this.OKButton.Click += new System.EventHandler(this.OKButton_Click);
 			// 
 			// URLLabel
 			// 

@@ -34,7 +34,7 @@ namespace WikiRobot
             this.noTextSelected = noTextSelected;
 		}
 		
-		private void addProjectOK_Click(object sender, EventArgs e)
+		private void OKButton_Click(object sender, EventArgs e)
 		{
             url = URLTextBox.Text.Trim();
             // Only an address that does not start with a scheme (a port number is no scheme) gets http://.

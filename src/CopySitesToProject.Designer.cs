@@ -35,7 +35,7 @@ namespace WikiRobot
       this.labelX12 = new DevComponents.DotNetBar.LabelX();
       this.projectChooser = new DevComponents.DotNetBar.Controls.ComboBoxEx();
       this.excludeExisting = new DevComponents.DotNetBar.Controls.CheckBoxX();
-      this.usernameTooltip = new DevComponents.DotNetBar.LabelX();
+      this.excludeExistingTooltip = new DevComponents.DotNetBar.LabelX();
       this.SuspendLayout();
       // 
       // CancelButton
@@ -133,20 +133,20 @@ namespace WikiRobot
       this.excludeExisting.TabIndex = 35;
       this.excludeExisting.Text = " Don\'t add existing sites to the project again:";
       // 
-      // usernameTooltip
+      // excludeExistingTooltip
       // 
-      this.usernameTooltip.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-      this.usernameTooltip.BackColor = System.Drawing.Color.Transparent;
+      this.excludeExistingTooltip.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+      this.excludeExistingTooltip.BackColor = System.Drawing.Color.Transparent;
       // 
       // 
       // 
-      this.usernameTooltip.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-      this.usernameTooltip.Cursor = System.Windows.Forms.Cursors.Help;
-      this.usernameTooltip.Image = ((System.Drawing.Image)(resources.GetObject("usernameTooltip.Image")));
-      this.usernameTooltip.Location = new System.Drawing.Point(261, 119);
-      this.usernameTooltip.Name = "usernameTooltip";
-      this.usernameTooltip.Size = new System.Drawing.Size(21, 19);
-      this.usernameTooltip.TabIndex = 36;
+      this.excludeExistingTooltip.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+      this.excludeExistingTooltip.Cursor = System.Windows.Forms.Cursors.Help;
+      this.excludeExistingTooltip.Image = ((System.Drawing.Image)(resources.GetObject("excludeExistingTooltip.Image")));
+      this.excludeExistingTooltip.Location = new System.Drawing.Point(261, 119);
+      this.excludeExistingTooltip.Name = "excludeExistingTooltip";
+      this.excludeExistingTooltip.Size = new System.Drawing.Size(21, 19);
+      this.excludeExistingTooltip.TabIndex = 36;
       // 
       // CopySitesToProject
       // 
@@ -155,7 +155,7 @@ namespace WikiRobot
       this.BackColor = System.Drawing.SystemColors.Window;
       this.ClientSize = new System.Drawing.Size(346, 203);
       this.Controls.Add(this.excludeExisting);
-      this.Controls.Add(this.usernameTooltip);
+      this.Controls.Add(this.excludeExistingTooltip);
       this.Controls.Add(this.projectChooser);
       this.Controls.Add(this.CancelButton);
       this.Controls.Add(this.OKButton);
@@ -166,7 +166,7 @@ namespace WikiRobot
       this.Name = "CopySitesToProject";
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
       this.Text = "WikiRobot";
-      this.Load += new System.EventHandler(this.TransferWikiBaseSites_Load);
+      this.Load += new System.EventHandler(this.CopySitesToProject_Load);
       this.ResumeLayout(false);
 
     }
@@ -178,6 +178,6 @@ namespace WikiRobot
     private DevComponents.DotNetBar.LabelX labelX12;
     private DevComponents.DotNetBar.Controls.ComboBoxEx projectChooser;
     private DevComponents.DotNetBar.Controls.CheckBoxX excludeExisting;
-    private DevComponents.DotNetBar.LabelX usernameTooltip;
+    private DevComponents.DotNetBar.LabelX excludeExistingTooltip;
   }
 }

@@ -30,7 +30,7 @@ namespace WikiRobot
       this.isProjectToProject = isProjectToProject;
     }
 
-    private void TransferWikiBaseSites_Load(object sender, EventArgs e)
+    private void CopySitesToProject_Load(object sender, EventArgs e)
     {
       using (var database = new DatabaseEntities())
       {
