@@ -158,11 +158,9 @@ namespace WikiRobot
 
             foreach (var domain in domains)
             {
-                var cleanDomain = domain;
-
                 // A false return counts as skipped. The report gives bad format or already present
                 // as the possible reasons without telling which one applied.
-                if (optionsForm.addBlacklistedDomainToDatabase(cleanDomain))
+                if (optionsForm.addBlacklistedDomainToDatabase(domain))
                     addedDomains++;
                 else
                     skippedDomains++;
