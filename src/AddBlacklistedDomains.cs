@@ -154,7 +154,7 @@ namespace WikiRobot
             // Duplicates are removed before any database work, so a repeated line is never counted
             // as skipped.
             domains = removeDuplicates(domains);
-            var tempMessage = String.Empty;
+            var report = String.Empty;
 
             foreach (var domain in domains)
             {
@@ -175,23 +175,23 @@ namespace WikiRobot
             if (addedDomains > 0)
             {
                 if (addedDomains > 1)
-                    tempMessage += (addedDomains + " domains were added. ");
+                    report += (addedDomains + " domains were added. ");
                 else
-                    tempMessage += ("1 domain was added. ");
+                    report += ("1 domain was added. ");
             }
             if (skippedDomains > 0)
             {
                 if (skippedDomains > 1)
-                    tempMessage += (skippedDomains +
+                    report += (skippedDomains +
                                     " domains were not added (they are in incorrect format or are already added).");
                 else
-                    tempMessage +=
+                    report +=
                         ("1 domain was not added (it is in incorrect format or is already added).");
             }
             // The dialog is closed before the report appears, but the report still names this form
             // as its owner.
             Close();
-            MessageBoxEx.Show(this, tempMessage, "Blacklisted Domains Report", MessageBoxButtons.OK,
+            MessageBoxEx.Show(this, report, "Blacklisted Domains Report", MessageBoxButtons.OK,
                               MessageBoxIcon.Information);
         }
 

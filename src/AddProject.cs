@@ -50,18 +50,18 @@ namespace WikiRobot
                 }
           
                     // The name is taken as typed, with no check here for empty or duplicate names.
-                    projects np = new projects()
+                    projects newProject = new projects()
                     {
                         ProjectID = Guid.NewGuid(),
                         ProjectName = projectName.Text
                     };
-                    Tools.mainForm.db.projects.AddObject(np);
+                    Tools.mainForm.db.projects.AddObject(newProject);
                     Tools.mainForm.db.SaveChanges();
 
-                    // Runs after SaveChanges so the refreshed list already contains np for
+                    // Runs after SaveChanges so the refreshed list already contains newProject for
                     // SelectObject.
                     Tools.mainForm.refreshProjects(null);
-                    Tools.mainForm.projects.SelectObject(np);                
+                    Tools.mainForm.projects.SelectObject(newProject);                
             }
             catch (Exception ex)
             {

@@ -20,21 +20,21 @@ namespace WikiRobot
         }
         private void editProjectOK_Click(object sender, EventArgs e)
         {
-            Guid itemGuid;
+            Guid projectID;
             // The ProjectID column text of the selected row is parsed as a Guid; a malformed value
             // throws FormatException, and with no selected row the lookup throws before this
             // point.
-            itemGuid = new Guid(
+            projectID = new Guid(
                     Tools.mainForm.ProjectID.GetStringValue(
                         Tools.mainForm.projects.SelectedItem.RowObject));
-            var item =
-                (from es in Tools.mainForm.db.projects where es.ProjectID == itemGuid select es)
+            var project =
+                (from es in Tools.mainForm.db.projects where es.ProjectID == projectID select es)
                     .FirstOrDefault();
             // If no project has that id, nothing is saved or refreshed and the dialog simply
             // closes.
-            if (item != null)
+            if (project != null)
             {
-                item.ProjectName = projectName.Text;
+                project.ProjectName = projectName.Text;
                 Tools.mainForm.db.SaveChanges();
                 Tools.mainForm.refreshProjects(null);
             }

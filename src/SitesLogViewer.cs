@@ -49,7 +49,7 @@ namespace WikiRobot
     /// Row type the columns bind to by AspectName (Time, MessageID, Response); both cell handlers
     /// cast rows to it.
     /// </summary>
-    private class queryResult
+    private class LogRow
     {
       public int MessageID { get; set; }
       public DateTime Time { get; set; }
@@ -75,7 +75,7 @@ namespace WikiRobot
       {
         if (rowObject != null)
         {
-          var result = (queryResult) rowObject;
+          var result = (LogRow) rowObject;
           if (result.Response != null)
             return "responseIcon";
         }
@@ -92,7 +92,7 @@ namespace WikiRobot
 
       if (e.Item != null)
       {
-        var item = (queryResult)e.Item.RowObject;
+        var item = (LogRow)e.Item.RowObject;
         // Column 2 is Response; a click opens the stored response in a WebBrowser dialog only when
         // it has text.
         if ((e.ColumnIndex == 2) && (!String.IsNullOrEmpty(item.Response)))
@@ -107,7 +107,7 @@ namespace WikiRobot
     {
       if (e.Item != null)
       {
-        var item = (queryResult)e.Item.RowObject;
+        var item = (LogRow)e.Item.RowObject;
         // The hand cursor appears only over a Response cell that holds text.
         if ((e.ColumnIndex == 2) && (!String.IsNullOrEmpty(item.Response)))
         {
@@ -145,16 +145,16 @@ namespace WikiRobot
     /// </summary>
     private void displayLog()
     {
-      var queryResult = from log in database.logs
+      var siteLogRows = from log in database.logs
                         where log.SiteID == siteGuid
                         orderby log.Time
-                        select new queryResult
+                        select new LogRow
                         {
                           Time = log.Time,
                           MessageID = log.ConstantID,
                           Response = log.responses.Select(r => r.Text).FirstOrDefault()
                         };
-      logListView.DataSource = queryResult.ToList();
+      logListView.DataSource = siteLogRows.ToList();
     }
 
     private void toggleButtons()
