@@ -79,7 +79,7 @@ namespace WikiRobot
             // editProjectCancel
             // 
             this.editProjectCancel.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.editProjectCancel.ColorTable = DevComponents.DotNetBar.eButtonColor.Orange;
+            this.editProjectCancel.ColorTable = (DevComponents.DotNetBar.eButtonColor)3;
             this.editProjectCancel.FocusCuesEnabled = false;
             this.editProjectCancel.Location = new System.Drawing.Point(233, 124);
             this.editProjectCancel.Name = "editProjectCancel";
@@ -92,7 +92,7 @@ namespace WikiRobot
             // editProjectOK
             // 
             this.editProjectOK.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.editProjectOK.ColorTable = DevComponents.DotNetBar.eButtonColor.Orange;
+            this.editProjectOK.ColorTable = (DevComponents.DotNetBar.eButtonColor)3;
             this.editProjectOK.FocusCuesEnabled = false;
             this.editProjectOK.Location = new System.Drawing.Point(152, 124);
             this.editProjectOK.Name = "editProjectOK";
