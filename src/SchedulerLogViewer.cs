@@ -166,23 +166,23 @@ namespace WikiRobot
         {
             // The query is deferred and runs when the list view reads its DataSource; only rows
             // whose group equals the constructor's job group are returned.
-            var queryResult = from jobHistory in database.QRTZ_JOB_HISTORY
+            var jobHistoryRows = from jobHistory in database.QRTZ_JOB_HISTORY
                               where jobHistory.JobGroup == jobGroup
-                              select new queryResult
+                              select new LogRow
                               {
                                   StartDate = jobHistory.StartDate,
                                   EndDate = jobHistory.EndDate,
                                   JobName = jobHistory.JobName,
                                   Result = jobHistory.Results
                               };
-            logListView.DataSource = queryResult;
+            logListView.DataSource = jobHistoryRows;
         }
 
         /// <summary>
         /// These property names must match the AspectName strings set on the columns, or those
         /// columns show nothing.
         /// </summary>
-        private class queryResult
+        private class LogRow
         {
             public DateTime? StartDate { get; set; }
             public DateTime? EndDate { get; set; }
