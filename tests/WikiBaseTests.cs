@@ -5,6 +5,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 using WikiRobot.Helpers;
 using WikiRobot.StubServer;
 using Xunit;
@@ -57,6 +58,10 @@ namespace WikiRobot.Tests
 
                 Action check = SiteSteps.WhenShown<CopySitesToProject>(dialog =>
                 {
+                    // The mouse over (and on) the image-only "?" icon leaves the dialog working.
+                    LabelX icon = Field<LabelX>(dialog, "excludeExistingTooltip");
+                    Call(icon, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));
+                    Call(icon, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                     Field<ComboBox>(dialog, "projectChooser").SelectedValue = project.ProjectID;
                     Call(dialog, "OKButton_Click", null, EventArgs.Empty);
                 });

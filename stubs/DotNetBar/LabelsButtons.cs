@@ -155,10 +155,23 @@ namespace DevComponents.DotNetBar
             return null;
         }
 
+        // Mono's LinkLabel hit-tests the links it makes from the text, and has none on a label
+        // that never had text (an image alone): its mouse handlers then fail.
         protected override void OnMouseMove(MouseEventArgs e)
         {
-            base.OnMouseMove(e);
+            if (Text.Length > 0)
+            {
+                base.OnMouseMove(e);
+            }
             Cursor = LinkAt(e.Location) != null ? Cursors.Hand : Cursors.Default;
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (Text.Length > 0)
+            {
+                base.OnMouseDown(e);
+            }
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
